@@ -126,4 +126,67 @@ public partial class app_2_testing : MonoBehaviour
             mouseF2.transform.position = nextpos2;
         }
     }
+
+    /// <summary>
+    /// How many answer options each question (test_having) of each test has, as SelectButton
+    /// numbers them. Four options sit in two rows of two and six in two rows of three; any other
+    /// count is one row.
+    /// </summary>
+    private static readonly int[][] options_per_question = {
+        new[] {4, 6, 5, 5, 5, 3}, new[] {6, 4, 2, 4, 5}, new[] {2, 3, 2, 5}, new[] {5, 3, 7, 5}, new[] {3, 3, 5},
+        new[] {2, 2, 2}, new[] {2, 2, 3, 4}, new[] {3, 3, 3, 3, 2, 4, 5, 3}, new[] {3, 4, 4, 4, 2}, new[] {2, 2, 4, 2, 2},
+        new[] {2, 2, 2, 2}, new[] {4, 2, 2, 5, 3}, new[] {4, 7, 5, 5, 6, 8}, new[] {6, 4, 5}, new[] {3, 3, 6, 6, 4, 4, 4, 4}
+    };
+
+    /// <summary>
+    /// Directions: 1 up, 2 down, 3 left, 4 right, 10 press, 11 escape. Options are 1 to count,
+    /// the buttons below them are exit 20, previous 21 and next 22. When the input mode is not 0,
+    /// a press only switches modes and is consumed; Escape still exits.
+    /// </summary>
+    void myTouchJoystick(int direction)
+    {
+        if (globals.GL_INPUT != 0)
+        {
+            if (direction == 11)
+            {
+                PressEscapeKey();
+            }
+            else if (direction != 10)
+            {
+                Activated_Joystick();
+            }
+            return;
+        }
+
+        int count = options_per_question[globals.test_selected - 1][test_having - 1];
+        int cols = (count == 4 || count == 6) ? count / 2 : count;
+        int no = globals.joystickno;
+
+        if (direction == 11)
+        {
+            PressEscapeKey();
+        }
+        else if (no >= 1 && no <= count)
+        {
+            if (direction == 1 && no > cols) { SelectButton(no - cols); }
+            else if (direction == 2 && no + cols <= count) { SelectButton(no + cols); }
+            else if (direction == 2) { PlaySlide(); SelectButton(nextOn ? 22 : 20); }
+            else if (direction == 3 && (no - 1) % cols > 0) { SelectButton(no - 1); }
+            else if (direction == 4 && (no - 1) % cols < cols - 1 && no < count) { SelectButton(no + 1); }
+            else if (direction == 10) { ClickResult(no); }
+        }
+        else if (no >= 20 && no <= 22)
+        {
+            if (direction == 1) { PlaySlide(); SelectButton(1); }
+            else if (direction == 3 && no > 20) { SelectButton(no - 1); }
+            else if (direction == 4 && no < 22) { SelectButton(no + 1); }
+            else if (direction == 10 && no == 20) { ClickExit(); }
+            else if (direction == 10 && no == 21) { ClickPreviousArrow(); }
+            else if (direction == 10 && no == 22) { ClickNextArrow(); }
+        }
+        else if (direction != 10)
+        {
+            SelectButton(1);
+        }
+    }
 }
