@@ -66,7 +66,12 @@ namespace Host
                     Component c = Active(cm[0]);
                     if (c == null) { output.WriteLine("no active " + cm[0]); break; }
                     MethodInfo m = c.GetType().GetMethod(cm[1], BindingFlags.Instance | BindingFlags.Public);
-                    if (m == null) { output.WriteLine("no method " + p[1]); break; }
+                    // Only UI events: the methods that the scene's buttons and colliders call.
+                    if (m == null || !(m.Name.StartsWith("Event_") || m.Name.StartsWith("Touch_") || m.Name.StartsWith("Click")))
+                    {
+                        output.WriteLine("no UI event " + p[1]);
+                        break;
+                    }
                     object[] args = m.GetParameters().Select(pi => Convert.ChangeType(p[2], pi.ParameterType, CultureInfo.InvariantCulture)).ToArray();
                     m.Invoke(c, args);
                     output.WriteLine("tapped " + p[1] + (p.Length > 2 ? " " + p[2] : ""));
@@ -125,7 +130,8 @@ namespace Host
             foreach (GameObject g in World.Active())
                 foreach (Component c in g.AllComponents)
                 {
-                    string text = c is TMP_Text t ? t.text : c is UnityEngine.UI.Text u ? u.text : null;
+                    string text = c is TMP_Text t ? t.text : c is UnityEngine.UI.Text u ? u.text
+                        : c is UnityEngine.UI.Image i && i.sprite != null ? "[" + i.sprite.name + "]" : null;
                     if (!string.IsNullOrEmpty(text)) sw.WriteLine("  " + g.name + ": " + text);
                 }
             return sw.ToString();

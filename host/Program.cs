@@ -25,6 +25,7 @@ namespace Host
                 catch (Exception e)
                 {
                     Console.WriteLine("error: " + (e.InnerException ?? e).Message);
+                    Console.Error.WriteLine(e.InnerException ?? e);
                 }
             }
             return 0;

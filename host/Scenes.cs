@@ -19,7 +19,14 @@ namespace Host
         static GameObject Obj(string name, params Type[] components)
         {
             var g = new GameObject(name);
-            foreach (Type t in components) g.AddComponent((Component)Activator.CreateInstance(t));
+            foreach (Type t in components)
+            {
+                var c = (Component)Activator.CreateInstance(t);
+                // Unity serializes an unset string field as "".
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public))
+                    if (f.FieldType == typeof(string) && f.GetValue(c) == null) f.SetValue(c, "");
+                g.AddComponent(c);
+            }
             return g;
         }
 
@@ -119,14 +126,17 @@ namespace Host
             }
         }
 
+        /// <summary>The Animator fields that hold the animator on the component's own object, whose clips call its methods.</summary>
+        static readonly HashSet<string> OwnAnimators = new HashSet<string> { "crazyanim", "card_animator", "canimator", "CAnimator", "tanimator" };
+
         static bool IsApp(Type t) => t.Assembly == typeof(globals).Assembly;
         static bool IsEngine(Type t) => t.Assembly == typeof(GameObject).Assembly;
 
         /// <summary>
         /// Joins every empty inspector field of the app's components, as the editor's saved scene
         /// does: app components to the scene's instance (by name first), languageSet fields to a
-        /// text object of their own, prefab fields to the prefab, the first Animator to the
-        /// component's own object, and every other engine field to a blank object named after it.
+        /// text object of their own, prefab fields to the prefab, the animator whose clips call the
+        /// component's methods to its own object, and every other engine field to a blank object named after it.
         /// </summary>
         static void Join(List<GameObject> roots, Dictionary<string, GameObject> prefabs)
         {
@@ -150,12 +160,10 @@ namespace Host
             var components = All(roots).SelectMany(g => g.AllComponents).ToList();
             foreach (Component c in components.Where(c => IsApp(c.GetType())))
             {
-                bool ownAnimatorUsed = false;
                 for (Type t = c.GetType(); t != typeof(MonoBehaviour); t = t.BaseType)
                     foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly))
                     {
                         Type ft = f.FieldType;
-                        if (ft == typeof(string)) { if (f.GetValue(c) == null) f.SetValue(c, ""); continue; }
                         if (!typeof(UnityEngine.Object).IsAssignableFrom(ft) || f.GetValue(c) != null) continue;
                         object value;
                         if (f.Name.StartsWith("Prefab_")) value = prefabs[f.Name];
@@ -165,11 +173,8 @@ namespace Host
                             var all = components.Where(x => ft.IsInstanceOfType(x)).ToList();
                             value = all.FirstOrDefault(x => x.gameObject.name == f.Name || "C" + x.gameObject.name == f.Name) ?? all.FirstOrDefault();
                         }
-                        else if (ft == typeof(Animator) && !ownAnimatorUsed && c.GetComponent<Animator>() != null)
-                        {
-                            ownAnimatorUsed = true;
-                            value = c.GetComponent<Animator>();
-                        }
+                        else if (ft == typeof(Animator) && OwnAnimators.Contains(f.Name))
+                            value = c.gameObject.AllComponents.OfType<Animator>().First();
                         else if (ft == typeof(GameObject))
                             value = roots.FirstOrDefault(r => r.name == f.Name && roots.Count > 1) ?? Child(c.gameObject, f.Name);
                         else if (ft == typeof(Sprite)) value = new Sprite { name = f.Name };

@@ -54,6 +54,8 @@ namespace UnityEngine
         public static event Action<string> SceneLoaded;
 
         public static IReadOnlyList<GameObject> Roots => roots;
+        /// <summary>Exceptions the scripts threw (logged, as Unity does).</summary>
+        public static readonly List<Exception> Errors = new List<Exception>();
         internal static bool IsRoot(GameObject g) => roots.Contains(g);
 
         internal static void AddRoot(GameObject g)
@@ -69,6 +71,7 @@ namespace UnityEngine
             foreach (GameObject g in roots.ToList()) DestroyNow(g);
             roots.Clear(); coroutines.Clear(); toDestroy.Clear(); loading.Clear(); Animators.Clear();
             sceneToLoad = null;
+            Errors.Clear();
             SceneManager.active = new Scene();
             Time.time = Time.realtimeSinceStartup = Time.unscaledTime = 0;
             Time.timeScale = 1;
@@ -110,7 +113,12 @@ namespace UnityEngine
                 object r = m.Invoke(c, args);
                 if (r is IEnumerator e && c is MonoBehaviour mb) StartCoroutine(mb, e);
             }
-            catch (TargetInvocationException ex) { throw ex.InnerException ?? ex; }
+            catch (TargetInvocationException ex)
+            {
+                // As in Unity, an exception in one script is logged and the frame goes on.
+                Errors.Add(ex.InnerException ?? ex);
+                Debug.Log("error in " + c.GetType().Name + "." + message + ": " + (ex.InnerException ?? ex));
+            }
             return true;
         }
 
