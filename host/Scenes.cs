@@ -109,6 +109,8 @@ namespace Host
             GameObject demo = Obj("demo", typeof(demo));
             GameObject dialog = Obj("demo_dialog", typeof(Animator), typeof(demo_animator));
             demo.GetComponent<demo>().tanimator = dialog.GetComponent<Animator>();
+            demo.GetComponent<demo>().demo_object = dialog;
+            dialog.SetActive(false);
             return new[] { demo, dialog };
         }
 
@@ -116,6 +118,9 @@ namespace Host
         static void Place(List<GameObject> roots, string scene)
         {
             GameObject Root(string name) => roots.First(r => r.name == name);
+            // Panels that the code shows (SetActive(true)) start hidden, as in the saved scenes.
+            foreach (string hidden in new[] { "hand_outcome", "multiplayer", "multiplayer_controller", "info_box", "Coutcome", "outcomeM1", "outcomeM2", "outcomeM3", "outcomeM4", "outcomeM5" })
+                roots.FirstOrDefault(r => r.name == hidden)?.SetActive(false);
             if (scene == "start")
             {
                 var main = Root("Game").GetComponent<app_0_main>();

@@ -16,6 +16,8 @@ namespace PalmReading.Tests
         {
             Directory.CreateDirectory(Data);
             App = new App(Data, Output, offline);
+            // A fresh process: every static of globals back to its start, then loaded.
+            typeof(globals).TypeInitializer.Invoke(null, null);
             if (scene != null) App.Start(scene);
         }
 

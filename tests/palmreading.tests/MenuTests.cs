@@ -1,0 +1,35 @@
+using Xunit;
+
+namespace PalmReading.Tests
+{
+    [Collection("app")]
+    public class MenuTests
+    {
+        [Fact]
+        public void EscapeAsksToQuitThenSavesAndQuits()
+        {
+            using var h = new Harness("start");
+            h.Do("wait 2");
+            Assert.Contains("Results (0%)", h.Show());
+            globals.sound_mute = 1;
+            h.Do("key Escape", "wait 1");
+            Assert.Contains("Do you want to quit the app?", h.Show());
+            h.Do("tap popup.Touch_ClickBack", "wait 1");
+            Assert.False(h.App.Quit);
+            h.Do("key Escape", "wait 1", "tap popup.Touch_ClickOk", "wait 1");
+            Assert.True(h.App.Quit);
+            UnityEngine.PlayerPrefs.Reload();
+            Assert.Equal(1, UnityEngine.PlayerPrefs.GetInt("sound_mute"));
+        }
+
+        [Fact]
+        public void PlayerCountOpensTheTestsForThatManyPlayers()
+        {
+            using var h = new Harness("start");
+            h.Do("wait 2", "tap app_0_main.Touch_ClickSetPlayers", "wait 1", "tap app_0_main.Touch_ClickMultiplayerMenu 3", "wait 3");
+            Assert.Equal(3, globals.players);
+            Assert.Contains("[scene] tests", h.Show());
+            Assert.Contains("Players:<br>3", h.Show());
+        }
+    }
+}
