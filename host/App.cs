@@ -73,7 +73,13 @@ namespace Host
                         break;
                     }
                     object[] args = m.GetParameters().Select(pi => Convert.ChangeType(p[2], pi.ParameterType, CultureInfo.InvariantCulture)).ToArray();
-                    m.Invoke(c, args);
+                    try { m.Invoke(c, args); }
+                    catch (TargetInvocationException e)
+                    {
+                        // As in Unity, an exception in a UI event is logged and the app goes on.
+                        World.Errors.Add(e.InnerException);
+                        output.WriteLine("error: " + e.InnerException.Message);
+                    }
                     output.WriteLine("tapped " + p[1] + (p.Length > 2 ? " " + p[2] : ""));
                     World.Step();
                     break;

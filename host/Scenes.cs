@@ -149,6 +149,13 @@ namespace Host
             JoinTree(roots, prefabs);
             foreach (transitions t in All(roots).SelectMany(g => g.AllComponents).OfType<transitions>())
                 t.WipeScreen.OnTransitionOutComplete.AddListener(t.GotoPista);
+            // A text that the code reads back is the one its languageSet writes.
+            foreach (Component c in All(roots).SelectMany(g => g.AllComponents).Where(c => IsApp(c.GetType())))
+                foreach (var (lang, text) in new[] { ("lng_big_text", "txt_big_text"), ("lng_message", "text_message"), ("profile_hanging_lang", "profile_hanging_text") })
+                {
+                    FieldInfo l = c.GetType().GetField(lang), t = c.GetType().GetField(text);
+                    if (l != null && t != null) t.SetValue(c, ((languageSet)l.GetValue(c)).GetComponent<TextMeshProUGUI>());
+                }
         }
 
         static IEnumerable<GameObject> All(IEnumerable<GameObject> roots)

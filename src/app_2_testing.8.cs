@@ -2256,7 +2256,7 @@ if (globals.sound_mute == 0)
 				if (whichclicked == 1) {arrow15_3a.color = but_pressed;}
 				if (whichclicked == 2) {arrow15_3b.color = but_pressed;}
 				if (whichclicked == 3) {arrow15_3c.color = but_pressed;}
-				if (whichclicked == 5) {arrow15_3none.color = but_pressed;}
+				if (whichclicked == 4) {arrow15_3none.color = but_pressed;}
 
 				// Questions 5 and 6 share this block but keep separate slots: 145..148 for 5 and
 				// 149..152 for 6. These locals start at 0 and take their values from whichever

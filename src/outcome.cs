@@ -1153,13 +1153,35 @@ public class outcome : MonoBehaviour {
 	
 
 
+	/// <summary>
+	/// Marks achievement which (0 to 15) as earned, in its ach flag and in its place in
+	/// SV_ACHIEVEMENTS, and saves.
+	/// </summary>
 	public void ShowAchievement(int which)
 	{
-		
-
-		
-		
-
+		switch (which)
+		{
+			case 0: globals.ach0 = 1; break;
+			case 1: globals.ach1 = 1; break;
+			case 2: globals.ach2 = 1; break;
+			case 3: globals.ach3 = 1; break;
+			case 4: globals.ach4 = 1; break;
+			case 5: globals.ach5 = 1; break;
+			case 6: globals.ach6 = 1; break;
+			case 7: globals.ach7 = 1; break;
+			case 8: globals.ach8 = 1; break;
+			case 9: globals.ach9 = 1; break;
+			case 10: globals.ach10 = 1; break;
+			case 11: globals.ach11 = 1; break;
+			case 12: globals.ach12 = 1; break;
+			case 13: globals.ach13 = 1; break;
+			case 14: globals.ach14 = 1; break;
+			case 15: globals.ach15 = 1; break;
+		}
+		string[] earned = globals.SV_ACHIEVEMENTS.Split('|');
+		earned[which] = "1";
+		globals.SV_ACHIEVEMENTS = string.Join("|", earned);
+		globals.save_globals();
 	}
 	
 	
@@ -1971,7 +1993,7 @@ public class outcome : MonoBehaviour {
 			}
 			else if(globals.test_selected == 8)
 			{
-				title_number = 29;
+				title_number = 39;
 			}
 			else if(globals.test_selected == 9)
 			{

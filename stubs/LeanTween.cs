@@ -75,11 +75,21 @@ public static class LeanTween
             d.elapsed += Time.deltaTime;
             if (d.elapsed < d.delay) continue;
             float t = d.time <= 0 ? 1 : Math.Min(1f, (d.elapsed - d.delay) / d.time);
-            d.apply?.Invoke(LTDescr.Ease(d.ease, t));
-            if (t >= 1f)
+            try
             {
+                d.apply?.Invoke(LTDescr.Ease(d.ease, t));
+                if (t >= 1f)
+                {
+                    tweens.Remove(d);
+                    d.onComplete?.Invoke();
+                }
+            }
+            catch (Exception e)
+            {
+                // As LeanTween in Unity: the error is logged and the tween dropped.
                 tweens.Remove(d);
-                d.onComplete?.Invoke();
+                World.Errors.Add(e);
+                Debug.Log("error in tween: " + e);
             }
         }
     }

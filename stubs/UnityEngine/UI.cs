@@ -45,7 +45,9 @@ namespace UnityEngine.UI
     public class Selectable : Behaviour
     {
         public bool interactable = true;
-        public Graphic targetGraphic;
+        Graphic target;
+        /// <summary>The graphic the control tints; by default the Image on its own object.</summary>
+        public Graphic targetGraphic { get => target ?? (target = gameObject.GetComponent<Image>()); set => target = value; }
     }
 
     public class Button : Selectable, ICloneAware

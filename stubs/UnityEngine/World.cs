@@ -243,6 +243,17 @@ namespace UnityEngine
             co.done = true;
         }
 
+        /// <summary>Runs a piece of the frame; an exception is logged and the frame goes on, as in Unity.</summary>
+        static void Guard(Action a)
+        {
+            try { a(); }
+            catch (Exception e)
+            {
+                Errors.Add(e);
+                Debug.Log("error: " + e);
+            }
+        }
+
         static bool Alive(MonoBehaviour mb) => !mb.destroyed && !mb.gameObject.destroyed && mb.gameObject.activeInHierarchy;
 
         /// <summary>One frame: Start, Update, coroutines, frame hooks, animation events, destroys, scene loads.</summary>
@@ -261,11 +272,14 @@ namespace UnityEngine
             foreach (Coroutine co in coroutines.ToList())
             {
                 if (co.done || !Alive(co.owner)) { coroutines.Remove(co); continue; }
-                if (co.waiting == null || co.waiting()) Advance(co);
+                if (co.waiting == null || co.waiting()) Guard(() => Advance(co));
+                if (!co.done && co.waiting == null) co.done = true;
                 if (co.done) coroutines.Remove(co);
             }
 
-            FrameTick?.Invoke();
+            if (FrameTick != null)
+                foreach (Action tick in FrameTick.GetInvocationList())
+                    Guard(tick);
 
             foreach (Animator a in Animators.ToList())
             {

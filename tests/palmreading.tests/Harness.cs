@@ -29,6 +29,18 @@ namespace PalmReading.Tests
 
         public string Show() => App.Show();
 
+        /// <summary>From the main menu to test button n of the fingers page (the page the lite version opens).</summary>
+        public Harness OpenFingerTest(int button) =>
+            Do("wait 2", "tap app_0_main.Touch_ClickPalmFingers", "wait 3", "tap app_1_tests.Touch_ClickTextButton " + button, "wait 6");
+
+        /// <summary>Taps answer image k of each question in turn and goes on with next.</summary>
+        public Harness Answer(params int[] answers)
+        {
+            foreach (int a in answers)
+                Do("mouse answer" + a + " down", "wait 0.5", "tap app_2_testing.Touch_ClickNextArrow", "wait 1");
+            return Do("wait 2");
+        }
+
         public void Dispose()
         {
             App.Dispose();

@@ -1,0 +1,85 @@
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace PalmReading.Tests
+{
+    [Collection("app")]
+    public class TestingTests
+    {
+        const string Reading7 = "You like to have lots of data before making a decision.";
+
+        [Fact]
+        public void AnsweringATestShowsItsReadingAndEarnsItsTrophy()
+        {
+            using var h = new Harness("start");
+            h.OpenFingerTest(1);
+            Assert.Contains("General: 1 of 4", h.Show());
+            h.Answer(1, 2, 2, 3);
+            string shown = h.Show();
+            Assert.Contains("<b>DECISIONS</b><br>" + Reading7, shown);
+            Assert.Contains("You are sensitive and emotional.", shown);
+            Assert.Equal(new[] { 1, 2, 2, 1, 0, 3 }, globals.user0_answers.Skip(57).Take(6));
+            Assert.Equal(1, globals.ach6);
+            Assert.Equal("0|0|0|0|0|0|1|0|0|0|0|0|0|0|0|0", globals.SV_ACHIEVEMENTS);
+        }
+
+        [Fact]
+        public void AnUnansweredQuestionKeepsNextClosedAndExitAsksFirst()
+        {
+            using var h = new Harness("start");
+            h.OpenFingerTest(1);
+            h.Do("tap app_2_testing.Touch_ClickNextArrow", "wait 1");
+            Assert.Contains("General: 1 of 4", h.Show());
+            h.Do("tap app_2_testing.Touch_ClickExit", "wait 1");
+            Assert.Contains("thetext:", h.Show());
+            h.Do("tap popup.Touch_ClickOk", "wait 3");
+            Assert.Contains("[scene] start", h.Show());
+        }
+
+        [Fact]
+        public void KeysAloneAnswerAQuestionAndMoveOn()
+        {
+            using var h = new Harness("start");
+            // A touch device with a gamepad: the first stick move hands the test over to it.
+            globals.device_has_mouse = 0;
+            globals.GL_INPUT = 2;
+            h.OpenFingerTest(1);
+            h.Do("axis Horizontal 1", "wait 0.5");
+            Assert.Equal(0, globals.GL_INPUT);
+            Assert.Equal(1, globals.joystickno);
+            h.Do("axis Horizontal 1", "wait 0.5", "key Return", "wait 1");
+            Assert.Equal(2, globals.user0_answers[57]);
+            h.Do("axis Vertical -1", "wait 0.5", "key Return", "wait 1");
+            Assert.Contains("General: 2 of 4", h.Show());
+        }
+
+        [Fact]
+        public void TheChooserMarksADoneTestAndAsksBeforeRedoingIt()
+        {
+            using var h = new Harness("start");
+            h.OpenFingerTest(1).Answer(1, 2, 2, 3);
+            h.Do("tap outcome.Touch_ClickMoreTests", "wait 4");
+            string chooser = h.Show();
+            Assert.Contains("img_buttonB1: [button_ok]", chooser);
+            Assert.Contains("img_buttonA1: [button_locked]", chooser);
+            h.Do("tap app_1_tests.Touch_ClickTextButton 1", "wait 2");
+            Assert.Contains("You have already finished those questions!", h.Show());
+            h.Do("tap popup.Touch_ClickOk", "wait 6");
+            Assert.Contains("General: 1 of 4", h.Show());
+        }
+
+        [Fact]
+        public void TheThumbReadingIsExportedUnderItsOwnTitle()
+        {
+            using var h = new Harness("start");
+            h.OpenFingerTest(2).Answer(1, 1, 1, 1, 1, 1, 1, 1);
+            h.Do("tap outcome.Touch_ClickExportEmail", "wait 3", "tap input_emails.Touch_AcceptPrivacyPolicy", "wait 2",
+                "type input_email someone@mail.example", "wait 2", "tap input_emails.Touch_ClickEmail 1", "wait 4");
+            string mail = File.ReadAllText(Directory.GetFiles(Path.Combine(h.Data, "outbox")).Single());
+            Assert.Contains("To: someone@mail.example", mail);
+            Assert.Contains("Subject: Palm Reading : Thumb.", mail);
+            Assert.Contains("GETTING THINGS DONE", mail);
+        }
+    }
+}
