@@ -136,7 +136,7 @@ namespace Host
             foreach (GameObject g in World.Active())
                 foreach (Component c in g.AllComponents)
                 {
-                    string text = c is TMP_Text t ? t.text : c is UnityEngine.UI.Text u ? u.text
+                    string text = c is TMP_Text t ? t.text : c is UnityEngine.UI.Text u ? u.text : c is TMP_InputField f ? f.text
                         : c is UnityEngine.UI.Image i && i.sprite != null ? "[" + i.sprite.name + "]" : null;
                     if (!string.IsNullOrEmpty(text)) sw.WriteLine("  " + g.name + ": " + text);
                 }

@@ -118,6 +118,8 @@ namespace Host
         static void Place(List<GameObject> roots, string scene)
         {
             GameObject Root(string name) => roots.First(r => r.name == name);
+            // The keyboard tells the player-name field by this name.
+            if (scene == "tests") Root("multiplayer").GetComponent<multiplayer>().input_name.name = "input_multiname";
             // Panels that the code shows (SetActive(true)) start hidden, as in the saved scenes.
             foreach (string hidden in new[] { "hand_outcome", "multiplayer", "multiplayer_controller", "info_box", "Coutcome", "outcomeM1", "outcomeM2", "outcomeM3", "outcomeM4", "outcomeM5" })
                 roots.FirstOrDefault(r => r.name == hidden)?.SetActive(false);

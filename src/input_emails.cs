@@ -2200,7 +2200,8 @@ public class input_emails : MonoBehaviour {
       // touch
       if (inputting == 0)
       {
-       input_email.ActivateInputField();
+       // Android TV has no touch keyboard: the on-screen keyboard opens instead.
+       if (globals.is_android_tv == 1) { MyKeyboard("input_email"); } else { input_email.ActivateInputField(); }
       }
 
       if (inputting > 0)

@@ -1610,7 +1610,8 @@ public class karteles : MonoBehaviour {
                     // short time after an edit ends clears that state, so the field does not
                     // reopen straight away.
                     if (inputting == 0) {
-                        input_surname.ActivateInputField();
+                        // Android TV has no touch keyboard: the on-screen keyboard opens instead.
+                        if (globals.is_android_tv == 1) { MyKeyboard("input_surname"); } else { input_surname.ActivateInputField(); }
                     }
                     if (inputting > 0) {
                         inputting = 0;
@@ -1650,7 +1651,8 @@ public class karteles : MonoBehaviour {
                     SelectTabsRight();
                 } else if (direction == (int)enumMove.press) {
                     if (inputting == 0) {
-                        input_name.ActivateInputField();
+                        // Android TV has no touch keyboard: the on-screen keyboard opens instead.
+                        if (globals.is_android_tv == 1) { MyKeyboard("input_name"); } else { input_name.ActivateInputField(); }
                     }
                     if (inputting > 0) {
                         inputting = 0;

@@ -5913,8 +5913,28 @@ public class keyboard : MonoBehaviour
 		}
 	}
 	
+	/// <summary>
+	/// Reads the pad as the other screens do, while the keyboard is the open dialogue (5000) and not
+	/// moving: directions repeat at most every AXIS_FREEZE_DELAY, Return or joystick button 0 is
+	/// target, Escape is cancel and Backspace is back.
+	/// </summary>
 	void Update() 
 	{	
-		
+		if (globals.dialogue_open == 5000 && !movingnow)
+		{
+			float timenow = Time.realtimeSinceStartup;
+			if (timenow > waituntil)
+			{
+				float axisvertical = Input.GetAxis("Vertical");
+				float axishorizontal = Input.GetAxis("Horizontal");
+				if (axisvertical > 0.1f) { myTouchJoystick((int)globlevents.up); waituntil = timenow + AXIS_FREEZE_DELAY; }
+				else if (axisvertical < -0.1f) { myTouchJoystick((int)globlevents.down); waituntil = timenow + AXIS_FREEZE_DELAY; }
+				else if (axishorizontal > 0.1f) { myTouchJoystick((int)globlevents.right); waituntil = timenow + AXIS_FREEZE_DELAY; }
+				else if (axishorizontal < -0.1f) { myTouchJoystick((int)globlevents.left); waituntil = timenow + AXIS_FREEZE_DELAY; }
+			}
+			if (Input.GetKeyDown(KeyCode.Return) || Input.GetKeyDown(KeyCode.JoystickButton0)) { myTouchJoystick((int)globlevents.target); }
+			else if (Input.GetKeyDown(KeyCode.Escape)) { myTouchJoystick((int)globlevents.cancel); }
+			else if (Input.GetKeyDown(KeyCode.Backspace)) { myTouchJoystick((int)globlevents.back); }
+		}
 	}
 }

@@ -824,7 +824,7 @@ public class multiplayer : MonoBehaviour
                     // inputting is 0 when idle, 1 while the field has focus, and 2 for 0.5 s after
                     // it loses focus. The Enter that closes the field must not reopen it, so that
                     // press only resets the state to 0.
-                    if (inputting == 0) { input_name.ActivateInputField(); }
+                    if (inputting == 0) { if (globals.is_android_tv == 1) { MyKeyboard("input_name"); } else { input_name.ActivateInputField(); } }
                     if (inputting > 0) { inputting = 0; }
                 }
                 else if (direction == 11)

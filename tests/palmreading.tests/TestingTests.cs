@@ -78,7 +78,7 @@ namespace PalmReading.Tests
                 "type input_email someone@mail.example", "wait 2", "tap input_emails.Touch_ClickEmail 1", "wait 4");
             string mail = File.ReadAllText(Directory.GetFiles(Path.Combine(h.Data, "outbox")).Single());
             Assert.Contains("To: someone@mail.example", mail);
-            Assert.Contains("Subject: Palm Reading : Thumb.", mail);
+            Assert.Contains("Subject: Palm Reading no name: Thumb.", mail);
             Assert.Contains("GETTING THINGS DONE", mail);
         }
     }
