@@ -33,6 +33,15 @@ namespace PalmReading.Tests
         public Harness OpenFingerTest(int button) =>
             Do("wait 2", "tap app_0_main.Touch_ClickPalmFingers", "wait 3", "tap app_1_tests.Touch_ClickTextButton " + button, "wait 6");
 
+        /// <summary>Test 7 (the first finger test) answered, its reading on screen.</summary>
+        public Harness FinishTest7() => OpenFingerTest(1).Answer(1, 2, 2, 3);
+
+        /// <summary>The export envelope of the reading on screen, with the privacy policy accepted.</summary>
+        public Harness OpenEnvelope() =>
+            Do("tap outcome.Touch_ClickExportEmail", "wait 3", "tap input_emails.Touch_AcceptPrivacyPolicy", "wait 2");
+
+        public string[] Outbox() => Directory.GetFiles(Path.Combine(Data, "outbox"));
+
         /// <summary>Taps answer image k of each question in turn and goes on with next.</summary>
         public Harness Answer(params int[] answers)
         {
