@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Host;
 using UnityEngine;
 
@@ -8,16 +9,29 @@ namespace PalmReading.Tests
     /// <summary>A fresh app on a temporary data folder, started as the host starts it.</summary>
     public sealed class Harness : IDisposable
     {
-        public readonly string Data = Path.Combine(Path.GetTempPath(), "palmreading-test-" + Guid.NewGuid().ToString("N"));
+        public readonly string Data;
         public readonly StringWriter Output = new StringWriter();
         public readonly App App;
 
-        public Harness(string scene, bool offline = false)
+        static System.Collections.Generic.Dictionary<System.Reflection.FieldInfo, object> start;
+
+        static object Copy(object value) => value is System.Array a ? a.Clone() : value;
+
+        /// <param name="data">a data folder of an earlier run, for a restart</param>
+        public Harness(string scene, bool offline = false, string data = null)
         {
+            Data = data ?? Path.Combine(Path.GetTempPath(), "palmreading-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Data);
             App = new App(Data, Output, offline);
-            // A fresh process: every static of globals back to its start, then loaded.
-            typeof(globals).TypeInitializer.Invoke(null, null);
+            // A fresh process: every static of globals as a new process with no saved data finds
+            // it, and the ad and store stand-ins likewise.
+            var fields = typeof(globals).GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public);
+            start ??= fields.ToDictionary(f => f, f => Copy(f.GetValue(null)));
+            foreach (var f in fields) f.SetValue(null, Copy(start[f]));
+            globals.load_globals();
+            foreach (var type in new[] { typeof(AppodealAds.Unity.Api.Appodeal), typeof(UnityEngine.Purchasing.Store) })
+                foreach (var f in type.GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic))
+                    f.SetValue(null, f.FieldType.IsValueType ? System.Activator.CreateInstance(f.FieldType) : null);
             if (scene != null) App.Start(scene);
         }
 
@@ -50,9 +64,12 @@ namespace PalmReading.Tests
             return Do("wait 2");
         }
 
+        public bool Keep;
+
         public void Dispose()
         {
             App.Dispose();
+            if (Keep) return;
             try { Directory.Delete(Data, true); } catch (IOException) { }
         }
     }
