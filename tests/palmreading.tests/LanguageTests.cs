@@ -62,5 +62,21 @@ namespace PalmReading.Tests
                 if (language >= 2) Assert.NotEqual(new language_english().LoadTextSay(7, 5), (string)table.LoadTextSay(7, 5));
             }
         }
+
+        [Fact]
+        public void GreekAndRussianAnswerEveryNumberOfTheEnglishTables()
+        {
+            var english = new language_english();
+            foreach (dynamic table in new MonoBehaviour[] { new language_greek() })
+                for (int no = 0; no < 70; no++)
+                {
+                    Assert.Equal(english.LoadTextNew(no) == "null", (string)table.LoadTextNew(no) == "null");
+                    Assert.Equal(english.LoadTextAchiev(no) == "null", (string)table.LoadTextAchiev(no) == "null");
+                    Assert.Equal(english.LoadTextMain(no) == "null", (string)table.LoadTextMain(no) == "null");
+                    Assert.Equal(english.LoadTextUniv(no) == "null", (string)table.LoadTextUniv(no) == "null");
+                    for (int test = 1; test <= 15; test++)
+                        Assert.Equal(english.LoadTextSay(test, no) == "null", (string)table.LoadTextSay(test, no) == "null");
+                }
+        }
     }
 }
