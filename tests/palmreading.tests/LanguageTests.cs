@@ -67,7 +67,7 @@ namespace PalmReading.Tests
         public void GreekAndRussianAnswerEveryNumberOfTheEnglishTables()
         {
             var english = new language_english();
-            foreach (dynamic table in new MonoBehaviour[] { new language_greek() })
+            foreach (dynamic table in new MonoBehaviour[] { new language_greek(), new language_russian() })
                 for (int no = 0; no < 70; no++)
                 {
                     Assert.Equal(english.LoadTextNew(no) == "null", (string)table.LoadTextNew(no) == "null");
