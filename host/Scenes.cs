@@ -119,7 +119,18 @@ namespace Host
         {
             GameObject Root(string name) => roots.First(r => r.name == name);
             // The keyboard tells the player-name field by this name.
-            if (scene == "tests") Root("multiplayer").GetComponent<multiplayer>().input_name.name = "input_multiname";
+            if (scene == "tests")
+            {
+                Root("multiplayer").GetComponent<multiplayer>().input_name.name = "input_multiname";
+                // The chooser's buttons sit on their page, the question texts on the card's question.
+                var chooser = Root("Game").GetComponent<app_1_tests>();
+                var card = Root("testing_card").GetComponent<app_2_testing>();
+                foreach (var (page, letter) in new[] { (chooser.obj_menu_buttons_lines, "A"), (chooser.obj_menu_buttons_fingers, "B"), (chooser.obj_menu_buttons_extras, "C") })
+                    foreach (GameObject button in chooser.gameObject.transform.Children.Select(t => t.gameObject).Where(g => g.name.StartsWith("img_button" + letter) || g.name.StartsWith("img_buttonInfo" + letter)).ToList())
+                        button.transform.SetParent(page.transform);
+                card.question_title_text.transform.SetParent(card.obj_question.transform);
+                card.question_main_text.transform.SetParent(card.obj_question.transform);
+            }
             // Panels that the code shows (SetActive(true)) start hidden, as in the saved scenes.
             foreach (string hidden in new[] { "hand_outcome", "multiplayer", "multiplayer_controller", "info_box", "Coutcome", "outcomeM1", "outcomeM2", "outcomeM3", "outcomeM4", "outcomeM5" })
                 roots.FirstOrDefault(r => r.name == hidden)?.SetActive(false);

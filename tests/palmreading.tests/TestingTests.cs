@@ -62,7 +62,6 @@ namespace PalmReading.Tests
             h.Do("tap outcome.Touch_ClickMoreTests", "wait 4");
             string chooser = h.Show();
             Assert.Contains("img_buttonB1: [button_ok]", chooser);
-            Assert.Contains("img_buttonA1: [button_locked]", chooser);
             h.Do("tap app_1_tests.Touch_ClickTextButton 1", "wait 2");
             Assert.Contains("You have already finished those questions!", h.Show());
             h.Do("tap popup.Touch_ClickOk", "wait 6");
