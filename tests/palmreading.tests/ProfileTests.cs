@@ -32,9 +32,16 @@ namespace PalmReading.Tests
             globals.is_android_tv = 1;
             globals.GL_INPUT = 0;
             h.Do("wait 2", "tap app_0_main.Touch_ClickKarteles", "wait 2");
-            // Up four times reaches the name on the card; the press opens the keyboard.
+            // Up four times reaches the name on the card; the press opens the keyboard on "g".
             h.Do("axis Vertical 1", "wait 0.5", "axis Vertical 1", "wait 0.5", "axis Vertical 1", "wait 0.5", "axis Vertical 1", "wait 0.5", "key Return", "wait 1");
             Assert.Contains("label_text: <color=#505050>Name:</color> no name", h.Show());
+            h.Do("key Return", "wait 0.5");
+            Assert.Contains("label_text: <color=#505050>Name:</color> no nameg", h.Show());
+            // Cancel leaves the field as it was.
+            h.Do("key Escape", "wait 2");
+            Assert.DoesNotContain("label_text", h.Show());
+            Assert.Contains("input_name: no name", h.Show());
+            h.Do("key Return", "wait 1");
             for (int i = 0; i < 7; i++) h.Do("key Backspace", "wait 0.2");
             foreach (string key in new[] { "caps1", "m", "caps1", "a", "r", "a", "return1" })
                 h.Do("tap keyboard.Touch_Button " + key, "wait 0.3");

@@ -30,9 +30,11 @@ namespace PalmReading.Tests
             using var h = new Harness("start");
             h.OpenFingerTest(1);
             h.Do("tap app_2_testing.Touch_ClickNextArrow", "wait 1");
+            Assert.Contains("thetext: Please give an answer...", h.Show());
+            h.Do("tap popup.Touch_ClickOk", "wait 1");
             Assert.Contains("General: 1 of 4", h.Show());
             h.Do("tap app_2_testing.Touch_ClickExit", "wait 1");
-            Assert.Contains("thetext:", h.Show());
+            Assert.Contains("thetext: Save and Exit?", h.Show());
             h.Do("tap popup.Touch_ClickOk", "wait 3");
             Assert.Contains("[scene] start", h.Show());
         }
