@@ -115,9 +115,6 @@ namespace Host
                 case "show":
                     output.Write(Show());
                     break;
-                case "dump":
-                    foreach (GameObject o in World.All()) output.WriteLine((o.activeInHierarchy ? "+ " : "- ") + o.name + " [" + string.Join(",", o.AllComponents.Select(x => x.GetType().Name)) + "]");
-                    break;
                 case "quit":
                     Quit = true;
                     break;

@@ -111,6 +111,5 @@ namespace UnityEngine
 
         public static string GetString(string key) => Values.TryGetValue(key, out string v) ? v : "";
         public static int GetInt(string key) => int.TryParse(GetString(key), out int v) ? v : 0;
-        public static void RaiseUpdated() => Updated?.Invoke();
     }
 }

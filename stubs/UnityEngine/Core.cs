@@ -68,7 +68,7 @@ namespace UnityEngine
     /// <summary>Simulated time: it advances only when the host steps a frame.</summary>
     public static class Time
     {
-        public static float time, realtimeSinceStartup, unscaledTime;
+        public static float time, realtimeSinceStartup;
         public static float deltaTime = 1f / 60f, unscaledDeltaTime = 1f / 60f;
         public static float timeScale = 1f;
     }
@@ -166,14 +166,10 @@ namespace UnityEngine
 
         /// <summary>Drops the cached values, so the next read loads the file again (a restart).</summary>
         public static void Reload() => values = null;
-        public static bool HasKey(string key) => Values.ContainsKey(key);
         public static void SetInt(string key, int v) => Values[key] = v.ToString(CultureInfo.InvariantCulture);
-        public static void SetFloat(string key, float v) => Values[key] = v.ToString(CultureInfo.InvariantCulture);
         public static void SetString(string key, string v) => Values[key] = v ?? "";
         public static int GetInt(string key, int def = 0) =>
             Values.TryGetValue(key, out string s) && int.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out int v) ? v : def;
-        public static float GetFloat(string key, float def = 0) =>
-            Values.TryGetValue(key, out string s) && float.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out float v) ? v : def;
         public static string GetString(string key, string def = "") => Values.TryGetValue(key, out string s) ? s : def;
         public static void Save()
         {

@@ -143,13 +143,10 @@ namespace UnityEngine
         }
     }
 
-    public class SerializeField : Attribute { }
-
     public class AudioSource : Behaviour
     {
         public bool isPlaying { get; private set; }
-        public int PlayCount;
-        public void Play() { isPlaying = true; PlayCount++; }
+        public void Play() => isPlaying = true;
         public void Stop() => isPlaying = false;
     }
 

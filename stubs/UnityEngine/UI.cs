@@ -10,7 +10,6 @@ namespace UnityEngine.Events
     {
         readonly List<Action> listeners = new List<Action>();
         public void AddListener(Action a) => listeners.Add(a);
-        public void RemoveAllListeners() => listeners.Clear();
         public void Invoke() { foreach (Action a in listeners.ToArray()) a(); }
     }
 
@@ -18,7 +17,6 @@ namespace UnityEngine.Events
     {
         readonly List<Action<T>> listeners = new List<Action<T>>();
         public void AddListener(Action<T> a) => listeners.Add(a);
-        public void RemoveAllListeners() => listeners.Clear();
         public void Invoke(T v) { foreach (Action<T> a in listeners.ToArray()) a(v); }
     }
 }
@@ -34,7 +32,6 @@ namespace UnityEngine.UI
     public class Image : Graphic
     {
         public Sprite sprite;
-        public float fillAmount = 1f;
     }
 
     public class Text : Graphic
@@ -50,17 +47,11 @@ namespace UnityEngine.UI
         public Graphic targetGraphic { get => target ?? (target = gameObject.GetComponent<Image>()); set => target = value; }
     }
 
-    public class Button : Selectable, ICloneAware
-    {
-        public class ButtonClickedEvent : UnityEvent { }
-        public ButtonClickedEvent onClick = new ButtonClickedEvent();
-        void ICloneAware.Cloned() => onClick = new ButtonClickedEvent();
-    }
+    public class Button : Selectable { }
 
     public class Scrollbar : Selectable
     {
         public float value;
-        public float size = 1f;
     }
 }
 
@@ -73,9 +64,8 @@ namespace UnityEngine.EventSystems
         static EventSystem current_;
         public static EventSystem current { get => current_ ?? (current_ = new EventSystem()); set => current_ = value; }
         public bool alreadySelecting;
-        public GameObject currentSelectedGameObject;
-        public void SetSelectedGameObject(GameObject g) => currentSelectedGameObject = g;
-        public void SetSelectedGameObject(GameObject g, BaseEventData data) => currentSelectedGameObject = g;
+        public void SetSelectedGameObject(GameObject g) { }
+        public void SetSelectedGameObject(GameObject g, BaseEventData data) { }
     }
 }
 
@@ -110,26 +100,18 @@ namespace TMPro
     {
         public class SelectionEvent : UnityEvent<string> { }
         public class SubmitEvent : UnityEvent<string> { }
-        public class OnChangeEvent : UnityEvent<string> { }
 
         public SelectionEvent onSelect = new SelectionEvent();
         public SelectionEvent onDeselect = new SelectionEvent();
         public SubmitEvent onEndEdit = new SubmitEvent();
-        public OnChangeEvent onValueChanged = new OnChangeEvent();
-        public TMP_Text textComponent;
-        public bool isFocused { get; private set; }
+        bool isFocused;
         string value = "";
 
-        public string text
-        {
-            get => value;
-            set { this.value = value ?? ""; onValueChanged.Invoke(this.value); }
-        }
+        public string text { get => value; set => this.value = value ?? ""; }
 
         void UnityEngine.ICloneAware.Cloned()
         {
-            onSelect = new SelectionEvent(); onDeselect = new SelectionEvent();
-            onEndEdit = new SubmitEvent(); onValueChanged = new OnChangeEvent();
+            onSelect = new SelectionEvent(); onDeselect = new SelectionEvent(); onEndEdit = new SubmitEvent();
         }
 
         public void ActivateInputField()

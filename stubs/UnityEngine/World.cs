@@ -53,7 +53,6 @@ namespace UnityEngine
         public static event Action FrameTick;
         public static event Action<string> SceneLoaded;
 
-        public static IReadOnlyList<GameObject> Roots => roots;
         /// <summary>Exceptions the scripts threw (logged, as Unity does).</summary>
         public static readonly List<Exception> Errors = new List<Exception>();
         internal static bool IsRoot(GameObject g) => roots.Contains(g);
@@ -73,7 +72,7 @@ namespace UnityEngine
             sceneToLoad = null;
             Errors.Clear();
             SceneManager.active = new Scene();
-            Time.time = Time.realtimeSinceStartup = Time.unscaledTime = 0;
+            Time.time = Time.realtimeSinceStartup = 0;
             Time.timeScale = 1;
             Input.EndFrame();
         }
@@ -260,7 +259,6 @@ namespace UnityEngine
         public static void Step()
         {
             Time.time += Time.deltaTime * Time.timeScale;
-            Time.unscaledTime += Time.unscaledDeltaTime;
             Time.realtimeSinceStartup += Time.unscaledDeltaTime;
 
             var behaviours = Active().SelectMany(g => g.components).OfType<MonoBehaviour>().ToList();
