@@ -68,6 +68,10 @@ namespace PalmReading.Tests
             Assert.Contains("You have already finished those questions!", h.Show());
             h.Do("tap popup.Touch_ClickOk", "wait 6");
             Assert.Contains("General: 1 of 4", h.Show());
+            // Finishing it again earns nothing more.
+            h.Answer(2, 1, 1, 1);
+            Assert.Contains("You make decisions based on your intuition.", h.Show());
+            Assert.Equal("0|0|0|0|0|0|1|0|0|0|0|0|0|0|0|0", globals.SV_ACHIEVEMENTS);
         }
 
         [Fact]
