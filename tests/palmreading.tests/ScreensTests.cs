@@ -6,17 +6,18 @@ namespace PalmReading.Tests
     public class ScreensTests
     {
         [Fact]
-        public void SettingsSwitchMusicSoundAndLanguageAndKeepThem()
+        public void SettingsSwitchMusicSoundLanguageAndConsentAndKeepThem()
         {
             using var h = new Harness("start");
             h.Do("wait 2", "tap app_0_main.Touch_ClickMenu", "wait 2", "tap settings.Touch_ClickMusic", "wait 1", "tap settings.Touch_ClickSound", "wait 1");
             Assert.Contains("img_music: [musicoff]", h.Show());
             h.Do("tap settings.Touch_OpenLanguages", "wait 1", "tap settings.Touch_ClickButtonLanguage 12", "wait 1");
             Assert.Contains("lastmenu: <sprite=4> Ergebnisse (0%)", h.Show());
+            h.Do("tap settings.Touch_Gdbr", "wait 1", "tap gdpr_consent.Touch_Click_Agree", "wait 1", "tap gdpr_consent.Touch_Click_Leave", "wait 1");
             h.Do("tap settings.Touch_CloseSettings", "wait 2");
             UnityEngine.PlayerPrefs.Reload();
             globals.load_globals();
-            Assert.Equal((1, 1, 3), (globals.music_mute, globals.sound_mute, globals.language));
+            Assert.Equal((1, 1, 3, 1), (globals.music_mute, globals.sound_mute, globals.language, globals.demo_gdpr_consent));
         }
 
         [Fact]
@@ -83,6 +84,24 @@ namespace PalmReading.Tests
             h.Do("tap info_box.Touch_ClickExit", "wait 2");
             Assert.DoesNotContain("THE THUMB:", h.Show());
             Assert.Equal(0, globals.dialogue_open);
+        }
+
+        [Fact]
+        public void PopupsGoBackOnNoAndOnYesDoWhatTheyAsk()
+        {
+            using var h = new Harness("start");
+            h.OpenFingerTest(1);
+            h.Do("tap app_2_testing.Touch_ClickExit", "wait 1", "tap popup.Touch_ClickBack", "wait 1");
+            Assert.Contains("General: 1 of 4", h.Show());
+            h.Do("mouse answer1 down", "wait 1");
+            Assert.Equal(1, globals.user0_answers[57]);
+            h.Do("tap app_2_testing.Touch_ClickExit", "wait 1", "tap popup.Touch_ClickOk", "wait 4");
+            Assert.Contains("[scene] start", h.Show());
+            // Escape on the test chooser leaves it for the menu.
+            h.Do("tap app_0_main.Touch_ClickPalmFingers", "wait 5", "key Escape", "wait 4");
+            Assert.Contains("[scene] start", h.Show());
+            h.Do("key Escape", "wait 1", "tap popup.Touch_ClickOk", "wait 1");
+            Assert.True(h.App.Quit);
         }
     }
 }
