@@ -1,5 +1,6 @@
 // Plays a scene of the app ("companies" by default, as a built app starts) and reads typed
-// commands from standard input. The data folder is PALMREADING_DATA, or ~/.palmreading.
+// commands from standard input. The data folder is PALMREADING_DATA, or ~/.palmreading;
+// PALMREADING_OFFLINE=1 starts without the cloud stand-in, as a device without network.
 using System;
 using System.IO;
 
@@ -13,7 +14,7 @@ namespace Host
             if (string.IsNullOrEmpty(data))
                 data = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".palmreading");
             Directory.CreateDirectory(data);
-            using var app = new App(data, Console.Out);
+            using var app = new App(data, Console.Out, Environment.GetEnvironmentVariable("PALMREADING_OFFLINE") == "1");
             app.Start(args.Length > 0 ? args[0] : "companies");
             string line;
             while ((line = Console.ReadLine()) != null)

@@ -206,8 +206,6 @@ namespace UnityEngine
             PlayClip(param + "=" + value);
         }
 
-        public void Play(string state) => PlayClip(state);
-
         void PlayClip(string key)
         {
             Triggers.Add(key);
