@@ -62,9 +62,6 @@ public static class LeanTween
         return d;
     }
 
-    /// <summary>Tweens in flight (the host waits for them in tests).</summary>
-    public static int Running => tweens.Count;
-
     public static void Reset() => tweens.Clear();
 
     static void Tick()

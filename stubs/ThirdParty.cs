@@ -13,17 +13,15 @@ namespace BeautifulTransitions.Scripts.Transitions.Components
     {
         public float Duration = 0.5f;
         public UnityEvent OnTransitionOutComplete = new UnityEvent();
-        public bool Shown = true;
 
         public void InitTransitionIn() { }
-        public void TransitionIn() => Shown = true;
+        public void TransitionIn() { }
         public void InitTransitionOut() { }
         public void TransitionOut() => StartCoroutine(Out());
 
         IEnumerator Out()
         {
             yield return new WaitForSeconds(Duration);
-            Shown = false;
             OnTransitionOutComplete.Invoke();
         }
     }
