@@ -1,6 +1,7 @@
 // Plays a scene of the app ("companies" by default, as a built app starts) and reads typed
 // commands from standard input. The data folder is PALMREADING_DATA, or ~/.palmreading;
-// PALMREADING_OFFLINE=1 starts without the cloud stand-in, as a device without network.
+// PALMREADING_OFFLINE=1 starts without the cloud stand-in, as a device without network;
+// PALMREADING_DEVICE (pc, phone or tv) is the device that the stand-in engine reports.
 using System;
 using System.IO;
 

@@ -132,13 +132,14 @@ namespace Host
                 card.question_main_text.transform.SetParent(card.obj_question.transform);
             }
             // Panels that the code shows (SetActive(true)) start hidden, as in the saved scenes.
-            foreach (string hidden in new[] { "hand_outcome", "multiplayer", "multiplayer_controller", "info_box", "Coutcome", "outcomeM1", "outcomeM2", "outcomeM3", "outcomeM4", "outcomeM5" })
+            foreach (string hidden in new[] { "Trophies", "hand_outcome", "multiplayer", "multiplayer_controller", "info_box", "Coutcome", "outcomeM1", "outcomeM2", "outcomeM3", "outcomeM4", "outcomeM5" })
                 roots.FirstOrDefault(r => r.name == hidden)?.SetActive(false);
             if (scene == "start")
             {
                 var main = Root("Game").GetComponent<app_0_main>();
                 main.obj_settings = Root("Settings");
                 main.obj_karteles = Root("Karteles");
+                Root("Settings").GetComponent<settings>().game_music = Root("Game").GetComponent<music>().ThisMusic;
                 main.theanimator = Root("Canvas").GetComponent<Animator>();
                 Root("Canvas").GetComponent<start_animator_helper>().canvas_animator = main.theanimator;
             }

@@ -157,6 +157,8 @@ public partial class app_2_testing : MonoBehaviour
             }
             return;
         }
+        // With no test on the card (its exit under way), a move does nothing.
+        if (globals.test_selected == 0) { return; }
 
         int count = options_per_question[globals.test_selected - 1][test_having - 1];
         int cols = (count == 4 || count == 6) ? count / 2 : count;

@@ -41,7 +41,7 @@ public class language_french : MonoBehaviour
             // changes what every caller at that number displays.
             case 0: text = "Plus de tests"; break;
             case 1: text = "Conclusion d'exportation"; break;
-            case 2: text = "Enrer email"; break;
+            case 2: text = "Entrer email"; break;
             case 3: text = "Veuillez entrer votre email."; break;
             case 4: text = "Veuillez entrer un email valide."; break;
             case 5: text = "Vous n’êtes probablement pas connecté à Internet."; break;

@@ -109,8 +109,13 @@ namespace UnityEngine
         public static Resolution currentResolution => new Resolution { width = width, height = height };
     }
 
+    public enum DeviceType { Unknown = 0, Handheld = 1, Console = 2, Desktop = 3 }
+
+    /// <summary>The device, from the setting PALMREADING_DEVICE: pc (the default), phone or tv.</summary>
     public static class SystemInfo
     {
+        public static DeviceType deviceType =>
+            Environment.GetEnvironmentVariable("PALMREADING_DEVICE") switch { "phone" => DeviceType.Handheld, "tv" => DeviceType.Console, _ => DeviceType.Desktop };
         public static string deviceModel => "Stand-in PC";
         public static string operatingSystem => Environment.OSVersion.ToString();
     }
@@ -133,6 +138,7 @@ namespace UnityEngine
         internal static readonly HashSet<KeyCode> down = new HashSet<KeyCode>();
         internal static readonly Dictionary<string, float> axes = new Dictionary<string, float>();
         public static Vector3 mousePosition;
+        public static bool mousePresent => SystemInfo.deviceType == DeviceType.Desktop;
         public static void PressKey(KeyCode key) => down.Add(key);
         public static void SetAxis(string name, float value) => axes[name] = value;
         public static bool GetKeyDown(KeyCode key) => down.Contains(key);

@@ -114,11 +114,20 @@ namespace TMPro
             onSelect = new SelectionEvent(); onDeselect = new SelectionEvent(); onEndEdit = new SubmitEvent();
         }
 
-        public void ActivateInputField()
+        void Select()
         {
             if (isFocused) return;
             isFocused = true;
             onSelect.Invoke(value);
+        }
+
+        /// <summary>Selects the field on the next frame, as Unity does.</summary>
+        public void ActivateInputField()
+        {
+            float asked = UnityEngine.Time.realtimeSinceStartup;
+            Action next = null;
+            next = () => { if (UnityEngine.Time.realtimeSinceStartup > asked) { UnityEngine.World.FrameTick -= next; Select(); } };
+            UnityEngine.World.FrameTick += next;
         }
 
         public void DeactivateInputField()
@@ -132,7 +141,7 @@ namespace TMPro
         /// <summary>What a user does: select the field, type, and leave it.</summary>
         public void Type(string t)
         {
-            ActivateInputField();
+            Select();
             text = t;
             DeactivateInputField();
         }

@@ -18,8 +18,10 @@ namespace PalmReading.Tests
         static object Copy(object value) => value is System.Array a ? a.Clone() : value;
 
         /// <param name="data">a data folder of an earlier run, for a restart</param>
-        public Harness(string scene, bool offline = false, string data = null)
+        /// <param name="device">the setting PALMREADING_DEVICE: pc, phone or tv</param>
+        public Harness(string scene, bool offline = false, string data = null, string device = "pc")
         {
+            Environment.SetEnvironmentVariable("PALMREADING_DEVICE", device);
             Data = data ?? Path.Combine(Path.GetTempPath(), "palmreading-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Data);
             App = new App(Data, Output, offline);

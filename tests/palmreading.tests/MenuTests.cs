@@ -14,7 +14,8 @@ namespace PalmReading.Tests
             globals.sound_mute = 1;
             h.Do("key Escape", "wait 1");
             Assert.Contains("Do you want to quit the app?", h.Show());
-            h.Do("tap popup.Touch_ClickBack", "wait 1");
+            h.Do("key Escape", "wait 1");
+            Assert.DoesNotContain("Do you want to quit the app?", h.Show());
             Assert.False(h.App.Quit);
             h.Do("key Escape", "wait 1", "tap popup.Touch_ClickOk", "wait 1");
             Assert.True(h.App.Quit);

@@ -9,8 +9,12 @@ namespace PalmReading.Tests
         public void SettingsSwitchMusicSoundLanguageAndConsentAndKeepThem()
         {
             using var h = new Harness("start");
-            h.Do("wait 2", "tap app_0_main.Touch_ClickMenu", "wait 2", "tap settings.Touch_ClickMusic", "wait 1", "tap settings.Touch_ClickSound", "wait 1");
+            var music = UnityEngine.GameObject.Find("Game").GetComponent<music>().ThisMusic;
+            h.Do("wait 2", "tap app_0_main.Touch_ClickMenu", "wait 2");
+            Assert.True(music.isPlaying);
+            h.Do("tap settings.Touch_ClickMusic", "wait 1", "tap settings.Touch_ClickSound", "wait 1");
             Assert.Contains("img_music: [musicoff]", h.Show());
+            Assert.False(music.isPlaying);
             h.Do("tap settings.Touch_OpenLanguages", "wait 1", "tap settings.Touch_ClickButtonLanguage 12", "wait 1");
             Assert.Contains("lastmenu: <sprite=4> Ergebnisse (0%)", h.Show());
             h.Do("tap settings.Touch_Gdbr", "wait 1", "tap gdpr_consent.Touch_Click_Agree", "wait 1", "tap gdpr_consent.Touch_Click_Leave", "wait 1");

@@ -42,10 +42,8 @@ namespace PalmReading.Tests
         [Fact]
         public void KeysAloneAnswerAQuestionAndMoveOn()
         {
-            using var h = new Harness("start");
             // A touch device with a gamepad: the first stick move hands the test over to it.
-            globals.device_has_mouse = 0;
-            globals.GL_INPUT = 2;
+            using var h = new Harness("start", device: "phone");
             h.OpenFingerTest(1);
             h.Do("axis Horizontal 1", "wait 0.5");
             Assert.Equal(0, globals.GL_INPUT);
@@ -54,6 +52,10 @@ namespace PalmReading.Tests
             Assert.Equal(2, globals.user0_answers[57]);
             h.Do("axis Vertical -1", "wait 0.5", "key Return", "wait 1");
             Assert.Contains("General: 2 of 4", h.Show());
+            // A move during the wipe after the exit does nothing.
+            h.Do("key Escape", "wait 1", "key Return", "wait 1", "axis Horizontal 1", "wait 3");
+            Assert.Contains("[scene] start", h.Show());
+            Assert.Empty(UnityEngine.World.Errors);
         }
 
         [Fact]
