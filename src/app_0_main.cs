@@ -381,12 +381,12 @@ public class app_0_main : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Leaves mode 2 for mode 0 and restores the joystick highlight; on Android TV the input mode
+	/// Leaves mouse mode 1 or touch mode 2 for mode 0 and restores the joystick highlight; on Android TV the input mode
 	/// is never changed here.
 	/// </summary>
 	private void Activated_Joystick(){
 		if (globals.is_android_tv == 0) {
-			if (globals.GL_INPUT == 2) {
+			if (globals.GL_INPUT == 1 || globals.GL_INPUT == 2) {
 				
 				globals.GL_INPUT = 0;
 				SelectChoiceNow ();
