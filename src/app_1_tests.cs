@@ -356,7 +356,7 @@ public class app_1_tests : MonoBehaviour {
 	/// </summary>
 	public void Event_ShowJoystickTrails() {
 
-		if (cursonintheback == 0) {
+		if (cursonintheback == 0 && globals.GL_INPUT != 0) {
 			mouse1.SetActive (false);
 			mouse2.SetActive (false);
 			mouseF1.SetActive (true);
@@ -876,9 +876,8 @@ public class app_1_tests : MonoBehaviour {
 	
 	//If Joystick is used while using mouse.
 	private void Activated_Joystick(){
-		// Only a switch from touch (2) to joystick gives focus back to the menu; input from mouse
-		// mode (1) is left as it is.
-		if (globals.GL_INPUT == 2) {
+		// A switch from mouse (1) or touch (2) to joystick gives focus back to the menu.
+		if (globals.GL_INPUT != 0) {
 		
 			globals.GL_INPUT = 0;
 
