@@ -204,6 +204,11 @@ public class input_emails_internet : MonoBehaviour
 
     void after_appear_loading()
     {
+        // A response that arrived during the slide-in has already set the next state.
+        if (sync != "working")
+        {
+            return;
+        }
         sync = "lines1";
         // A nonzero value arms the timeout in Update, and 0.1 is a small positive start. A
         // response handler zeroes it again.
