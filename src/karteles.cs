@@ -75,8 +75,9 @@ public class karteles : MonoBehaviour {
     private string remember_surname = string.Empty;
     /// <summary>
     /// Input field state: 0 = idle, 1 = a name or surname field has focus, 2 = focus just left and
-    /// the value was committed. It drops back to 0 half a second later in InputLater. While it is
-    /// above 0, the press and cancel inputs do not reopen the field or close the card.
+    /// the value was committed. It drops back to 0 half a second later in InputLater, unless another
+    /// edit has begun by then. While it is above 0, the press and cancel inputs do not reopen the
+    /// field or close the card.
     /// </summary>
     private int inputting = 0;
     /// <summary>
@@ -201,7 +202,9 @@ public class karteles : MonoBehaviour {
     }
 
     private void InputLater() {
-        inputting = 0;
+        if (inputting == 2) {
+            inputting = 0;
+        }
     }
     
     public void Touch_UpdateWroteName(string newname) {
