@@ -572,7 +572,7 @@ public class multiplayer_controller : MonoBehaviour
           SetButtons(2);
         	ClickExportEmail();
         }else{
-          SetButtons(2);
+          SetButtons(3);
    		    this.canimator.SetTrigger("comein");
           globals.joystickno=3;
         }
