@@ -44,6 +44,7 @@ public class popup : MonoBehaviour
 	private bool movingnow;
 	private RectTransform cRectTransform;
 	private int joystickno;
+	private bool joystickSaved;
 	private float waituntil;
 	private app_0_main Capp_0_main;
 	private float AXIS_FREEZE_DELAY = 0.3f;
@@ -316,7 +317,7 @@ public class popup : MonoBehaviour
 				this.sound_select.Play ();
 			}
 			this.button_yes_only.GetComponent<Image> ().color = this.clr_selected;
-			this.joystickno = globals.joystickno;
+			if (!this.joystickSaved) { this.joystickno = globals.joystickno; this.joystickSaved = true; }
 			globals.joystickno = 1;
 		}
 		else
@@ -331,7 +332,7 @@ public class popup : MonoBehaviour
 				}
 				this.button_yes.GetComponent<Image> ().color = this.clr_selected;
 				this.button_no.GetComponent<Image> ().color = this.clr_normal;
-				this.joystickno = globals.joystickno;
+				if (!this.joystickSaved) { this.joystickno = globals.joystickno; this.joystickSaved = true; }
 				globals.joystickno = 2;
 			}
 			else
@@ -346,7 +347,7 @@ public class popup : MonoBehaviour
 					}
 					this.button_yes.GetComponent<Image> ().color = this.clr_normal;
 					this.button_no.GetComponent<Image> ().color = this.clr_selected;
-					this.joystickno = globals.joystickno;
+					if (!this.joystickSaved) { this.joystickno = globals.joystickno; this.joystickSaved = true; }
 					globals.joystickno = 3;
 				}
 				else
@@ -358,7 +359,7 @@ public class popup : MonoBehaviour
 						this.button_yes_only.GetComponent<Image> ().color = this.clr_normal;
 						this.button_yes.GetComponent<Image> ().color = this.clr_normal;
 						this.button_no.GetComponent<Image> ().color = this.clr_normal;
-						this.joystickno = globals.joystickno;
+						if (!this.joystickSaved) { this.joystickno = globals.joystickno; this.joystickSaved = true; }
 					}
 				}
 			}
