@@ -425,12 +425,12 @@ public class settings : MonoBehaviour
     }
 
     /// <summary>
-    /// Enters joystick mode from mobile mode only. It then focuses the language button, the info
+    /// Enters joystick mode from mouse or mobile mode. It then focuses the language button, the info
     /// panel or OK, depending on which layer is open.
     /// </summary>
     private void Activated_Joystick()
     {//Only for joystick
-        if (globals.GL_INPUT == 2 && globals.is_android_tv == 0)
+        if ((globals.GL_INPUT == 1 || globals.GL_INPUT == 2) && globals.is_android_tv == 0)
         {
             globals.GL_INPUT = 0;
             if (but_ok.interactable == false && but_lang.interactable == true)
