@@ -185,7 +185,7 @@ public partial class app_2_testing : MonoBehaviour {
 	void Activated_Joystick() {
 		// Only switches back from mouse/touch mode. Button 1 is selected so the joystick always
 		// has a focused button to start from.
-		if( globals.GL_INPUT == 2 && globals.is_android_tv == 0 ) {
+		if( globals.GL_INPUT != 0 && globals.is_android_tv == 0 ) {
 			globals.GL_INPUT = 0;
 			SelectButton(1);
 			Event_ShowJoystickTrails();

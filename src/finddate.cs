@@ -187,11 +187,11 @@ public class finddate : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// This is the reverse switch, from touch back to joystick, with the focus on OK.
+	/// This is the reverse switch, from mouse or touch back to joystick, with the focus on OK.
 	/// </summary>
 	void Activated_Joystick()
 	{
-		if( globals.GL_INPUT == 2 && globals.is_android_tv == 0)
+		if( globals.GL_INPUT != 0 && globals.is_android_tv == 0)
 		{
 			globals.GL_INPUT = 0;
 			SetButton(1);

@@ -226,7 +226,7 @@ public class hand_outcome : MonoBehaviour {
 	/// on Exit. Android TV is skipped because it never leaves mode 0.
 	/// </summary>
 	private void Activated_Joystick(){
-		if(globals.GL_INPUT==2 && globals.is_android_tv==0){
+		if(globals.GL_INPUT!=0 && globals.is_android_tv==0){
 			globals.GL_INPUT = 0;
 			SelectButton(21);
 		}

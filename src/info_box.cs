@@ -121,8 +121,8 @@ public class info_box : MonoBehaviour
 
 	void Activated_Joystick()
 	{
-		// In touch mode, a key or axis press switches back to joystick mode and highlights exit.
-		if (globals.GL_INPUT == 2 && globals.is_android_tv == 0)
+		// In mouse or touch mode, a key or axis press switches back to joystick mode and highlights exit.
+		if (globals.GL_INPUT != 0 && globals.is_android_tv == 0)
 		{
 			globals.GL_INPUT = 0;
             SelectButton(1);	

@@ -365,12 +365,12 @@ public class input_emails : MonoBehaviour {
  }
 
  /// <summary>
- /// Returns from touch to navigation mode and highlights the item stored in joystickno. An unknown
+ /// Returns from mouse or touch to navigation mode and highlights the item stored in joystickno. An unknown
  /// value falls back to the input field. On Android TV the mode never switches.
  /// </summary>
  private void Activated_Joystick()
  {
-  if (globals.GL_INPUT == 2 && globals.is_android_tv == 0)
+  if (globals.GL_INPUT != 0 && globals.is_android_tv == 0)
   {
    if (show_privacy_policy == 0)
    {

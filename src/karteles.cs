@@ -408,11 +408,11 @@ public class karteles : MonoBehaviour {
     }
 
     /// <summary>
-    /// Enters gamepad mode only from hand (touch) input and not on Android TV. The OK button gets
-    /// the initial focus. Normal (mouse) input is left as it is.
+    /// Enters gamepad mode from normal (mouse) or hand (touch) input, not on Android TV. The OK
+    /// button gets the initial focus.
     /// </summary>
     private void Activated_Joystick() {
-        if (globals.GL_INPUT != (int)enumInput.hand || globals.is_android_tv != 0) {
+        if (globals.GL_INPUT == (int)enumInput.joystick || globals.is_android_tv != 0) {
         } else {
             globals.GL_INPUT = (int)enumInput.joystick;
             SelectButtons((int)enumJoystick.Right);

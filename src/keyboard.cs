@@ -1193,11 +1193,11 @@ public class keyboard : MonoBehaviour
 		Event_LoseJoystick();
 	}
 	/// <summary>
-	/// The opposite switch, from touch to gamepad. It always starts the selection at "g".
+	/// The opposite switch, from mouse or touch to gamepad. It always starts the selection at "g".
 	/// </summary>
 	private void Activated_Joystick()
 	{
-		if (globals.GL_INPUT == INPUT_TOUCH) 
+		if (globals.GL_INPUT != INPUT_JOYSTICK) 
 		{
 			globals.GL_INPUT = INPUT_JOYSTICK;
 			SelectButtons("g");

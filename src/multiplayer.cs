@@ -162,7 +162,7 @@ public class multiplayer : MonoBehaviour
     /// </summary>
     private void Activated_Joystick()
     {
-        if (globals.GL_INPUT == 2 && globals.is_android_tv == 0)
+        if (globals.GL_INPUT != 0 && globals.is_android_tv == 0)
         {
             globals.GL_INPUT = 0;
             SelectButton(1);

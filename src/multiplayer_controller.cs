@@ -433,7 +433,7 @@ public class multiplayer_controller : MonoBehaviour
   }
   private void Activated_Joystick(){
     // Enters joystick mode with exit focused and takes the dialogue slot again.
-    if(globals.GL_INPUT==2 && globals.is_android_tv == 0){
+    if(globals.GL_INPUT!=0 && globals.is_android_tv == 0){
       globals.GL_INPUT=0;
       SetButtons(3);
       globals.dialogue_open = 20;

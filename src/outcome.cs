@@ -1116,12 +1116,12 @@ public class outcome : MonoBehaviour {
 	
 	
 	/// <summary>
-	/// This is the reverse switch from touch (2) back to cursor mode (0), with Exit preselected. It
-	/// does nothing on TV.
+	/// This is the reverse switch from mouse (1) or touch (2) back to cursor mode (0), with Exit
+	/// preselected. It does nothing on TV.
 	/// </summary>
 	void Activated_Joystick()
 	{
-		if(globals.GL_INPUT == 2 && globals.is_android_tv == 0)
+		if(globals.GL_INPUT != 0 && globals.is_android_tv == 0)
 			{
 				
 				globals.GL_INPUT = 0;

@@ -152,12 +152,12 @@ public class popup : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Only switches from touch mode (2) back to gamepad mode. Mouse mode (1) is not changed here.
+	/// Switches from mouse mode (1) or touch mode (2) back to gamepad mode.
 	/// Because GL_INPUT is set to 0 first, the inner GL_INPUT checks are always true.
 	/// </summary>
 	private void Activated_Joystick ()
 	{
-		bool flag = globals.GL_INPUT == 2 && globals.is_android_tv == 0;
+		bool flag = globals.GL_INPUT != 0 && globals.is_android_tv == 0;
 		if (flag)
 		{
 			globals.GL_INPUT = 0;

@@ -123,11 +123,10 @@ public class trophies : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Only switches from mode 2, so a mouse device in mode 1 does not take the joystick back from
-	/// a stick move.
+	/// Switches from mouse mode 1 or touch mode 2, so a stick move takes the joystick back.
 	/// </summary>
 	void Activated_Joystick(){
-		if (globals.GL_INPUT == 2){
+		if (globals.GL_INPUT != 0){
 			globals.GL_INPUT = 0;
 			Capp_0_main.ActivateJoystick();
 			button_yes.GetComponent<Image>().color = clr_selected;
