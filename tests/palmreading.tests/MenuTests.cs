@@ -24,6 +24,20 @@ namespace PalmReading.Tests
         }
 
         [Fact]
+        public void OnAPcTheKeysTakeTheMenuFromTheMouseAndTheQuitPopupGivesItBack()
+        {
+            using var h = new Harness("start");
+            h.Do("wait 2", "axis Vertical -1", "wait 0.5");
+            Assert.Equal(0, globals.GL_INPUT);
+            int chosen = globals.joystickno;
+            Assert.NotEqual(0, chosen);
+            // Yes is preselected; a move to No and back, then cancel.
+            h.Do("key Escape", "wait 1", "axis Horizontal -1", "wait 0.5", "axis Horizontal 1", "wait 0.5", "key Escape", "wait 1");
+            Assert.DoesNotContain("Do you want to quit the app?", h.Show());
+            Assert.Equal(chosen, globals.joystickno);
+        }
+
+        [Fact]
         public void PlayerCountOpensTheTestsForThatManyPlayers()
         {
             using var h = new Harness("start");

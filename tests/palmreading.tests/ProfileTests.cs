@@ -26,6 +26,17 @@ namespace PalmReading.Tests
             Assert.Equal(("Anna", "Smith", 1, 1979), (globals.user_name[0], globals.user_surname[0], globals.user_gender[0], globals.user_birthYear[0]));
         }
 
+        [Fact]
+        public void AClickFromTheNameStraightIntoTheSurnameKeepsBoth()
+        {
+            using var h = new Harness("start");
+            h.Do("wait 2", "tap app_0_main.Touch_ClickKarteles", "wait 2", "type input_name Anna");
+            UnityEngine.GameObject.Find("input_surname").GetComponent<TMPro.TMP_InputField>().ActivateInputField();
+            h.Do("wait 1", "type input_surname Smith", "wait 1", "tap karteles.Touch_LeaveKarteles", "wait 3");
+            Assert.Contains("profile_hanging_lang: Anna", h.Show());
+            Assert.Equal("Smith", globals.user_surname[0]);
+        }
+
         static string[] Pad(string axis, int times) =>
             Enumerable.Repeat(new[] { "axis " + axis, "wait 0.3" }, times).SelectMany(x => x).ToArray();
 

@@ -59,6 +59,17 @@ namespace PalmReading.Tests
         }
 
         [Fact]
+        public void OnAPcThePadTakesTheChooserFromTheMouseAndMovesAShownCursor()
+        {
+            using var h = new Harness("start");
+            h.Do("wait 2", "tap app_0_main.Touch_ClickPalmFingers", "wait 3", "axis Vertical 1", "wait 0.5");
+            Assert.Equal(0, globals.GL_INPUT);
+            var chooser = UnityEngine.GameObject.Find("Game").GetComponent<app_1_tests>();
+            Assert.True(chooser.mouse1.activeSelf);
+            Assert.False(chooser.mouseF1.activeSelf);
+        }
+
+        [Fact]
         public void TheChooserMarksADoneTestAndAsksBeforeRedoingIt()
         {
             using var h = new Harness("start");
