@@ -65,8 +65,7 @@ public class popup : MonoBehaviour
 	{
 		if (globals.GL_INPUT == 0 && globals.is_android_tv == 0)
 		{
-			bool flag2 = globals.device_has_mouse == 1;
-			if (flag2)
+			if (globals.device_has_mouse == 1)
 			{
 				globals.GL_INPUT = 1;
 			}
@@ -75,8 +74,7 @@ public class popup : MonoBehaviour
 				globals.GL_INPUT = 2;
 			}
 			this.SetButton (0);
-			bool flag3 = globals.sound_mute == 0;
-			if (flag3)
+			if (globals.sound_mute == 0)
 			{
 				this.sound_click.Play ();
 			}
@@ -96,8 +94,7 @@ public class popup : MonoBehaviour
 
 	public void Event_YesNo_click ()
 	{
-		bool flag = globals.sound_mute == 0;
-		if (flag)
+		if (globals.sound_mute == 0)
 		{
 			this.sound_click.Play ();
 		}
@@ -117,8 +114,7 @@ public class popup : MonoBehaviour
 
 	public void Event_Yes_click ()
 	{
-		bool flag = globals.sound_mute == 0;
-		if (flag)
+		if (globals.sound_mute == 0)
 		{
 			this.sound_click.Play ();
 		}
@@ -138,8 +134,7 @@ public class popup : MonoBehaviour
 
 	public void Event_No_click ()
 	{
-		bool flag = globals.sound_mute == 0;
-		if (flag)
+		if (globals.sound_mute == 0)
 		{
 			this.sound_click.Play ();
 		}
@@ -157,23 +152,19 @@ public class popup : MonoBehaviour
 	/// </summary>
 	private void Activated_Joystick ()
 	{
-		bool flag = globals.GL_INPUT != 0 && globals.is_android_tv == 0;
-		if (flag)
+		if (globals.GL_INPUT != 0 && globals.is_android_tv == 0)
 		{
 			globals.GL_INPUT = 0;
-			bool flag2 = this.popupButtons == popup.enumPopupButtons.Yes;
-			if (flag2)
+			if (this.popupButtons == popup.enumPopupButtons.Yes)
 			{
-				bool flag3 = globals.GL_INPUT == 0;
-				if (flag3)
+				if (globals.GL_INPUT == 0)
 				{
 					this.SetButton (1);
 				}
 			}
 			else
 			{
-				bool flag4 = this.popupButtons == popup.enumPopupButtons.Yes_No && globals.GL_INPUT == 0;
-				if (flag4)
+				if (this.popupButtons == popup.enumPopupButtons.Yes_No && globals.GL_INPUT == 0)
 				{
 					this.SetButton (2);
 				}
@@ -192,8 +183,7 @@ public class popup : MonoBehaviour
 		globals.dialogue_open = 1;
 		// Capp_0_main is resolved only in the "start" scene. In any other scene it stays null.
 		string name = SceneManager.GetActiveScene ().name;
-		bool flag = name == "start";
-		if (flag)
+		if (name == "start")
 		{
 			this.Capp_0_main = GameObject.Find ("Game").GetComponent<app_0_main> ();
 		}
@@ -212,8 +202,7 @@ public class popup : MonoBehaviour
 		}
 		else
 		{
-			bool flag3 = gL_GUISIZE == 2;
-			if (flag3)
+			if (gL_GUISIZE == 2)
 			{
 				this.thebox.sizeDelta = new Vector3 (1000f, 190f);
 				this.thetext.fontSize = 50f;
@@ -230,30 +219,26 @@ public class popup : MonoBehaviour
 	/// </summary>
 	private void Start ()
 	{
-		bool flag = this.popupButtons == popup.enumPopupButtons.Yes_No;
-		if (flag)
+		if (this.popupButtons == popup.enumPopupButtons.Yes_No)
 		{
 			this.button_yes_only.SetActive (false);
 		}
 		else
 		{
-			bool flag2 = this.popupButtons == popup.enumPopupButtons.Yes;
-			if (flag2)
+			if (this.popupButtons == popup.enumPopupButtons.Yes)
 			{
 				this.button_yes.SetActive (false);
 				this.button_no.SetActive (false);
 			}
 		}
 		Vector2 sizeDelta = new Vector2 (600f, 190f);
-		bool flag3 = globals.GL_GUISIZE == 1;
-		if (flag3)
+		if (globals.GL_GUISIZE == 1)
 		{
 			sizeDelta.x = 900f;
 		}
 		else
 		{
-			bool flag4 = globals.GL_GUISIZE == 2;
-			if (flag4)
+			if (globals.GL_GUISIZE == 2)
 			{
 				sizeDelta.x = 1000f;
 			}
@@ -268,16 +253,14 @@ public class popup : MonoBehaviour
 		// 42 is used for every GUI size.
 		float num = 42f;
 		sizeDelta.y = 190f;
-		bool flag5 = textInfo.lineCount > 1;
-		if (flag5)
+		if (textInfo.lineCount > 1)
 		{
 			int num2 = textInfo.lineCount;
 			num2--;
 			sizeDelta.y += num2 * num;
 		}
 		this.thebox.sizeDelta = sizeDelta;
-		bool flag6 = globals.sound_mute == 0;
-		if (flag6)
+		if (globals.sound_mute == 0)
 		{
 			this.sound_slide.Play ();
 		}
@@ -308,11 +291,9 @@ public class popup : MonoBehaviour
 	/// </summary>
 	private void SetButton (int which)
 	{
-		bool flag = which == 1;
-		if (flag)
+		if (which == 1)
 		{
-			bool flag2 = globals.sound_mute == 0;
-			if (flag2)
+			if (globals.sound_mute == 0)
 			{
 				this.sound_select.Play ();
 			}
@@ -322,11 +303,9 @@ public class popup : MonoBehaviour
 		}
 		else
 		{
-			bool flag3 = which == 2;
-			if (flag3)
+			if (which == 2)
 			{
-				bool flag4 = globals.sound_mute == 0;
-				if (flag4)
+				if (globals.sound_mute == 0)
 				{
 					this.sound_select.Play ();
 				}
@@ -337,11 +316,9 @@ public class popup : MonoBehaviour
 			}
 			else
 			{
-				bool flag5 = which == 3;
-				if (flag5)
+				if (which == 3)
 				{
-					bool flag6 = globals.sound_mute == 0;
-					if (flag6)
+					if (globals.sound_mute == 0)
 					{
 						this.sound_select.Play ();
 					}
@@ -353,8 +330,7 @@ public class popup : MonoBehaviour
 				else
 				{
 					// Case 0 saves joystickno without changing the global value.
-					bool flag7 = which == 0;
-					if (flag7)
+					if (which == 0)
 					{
 						this.button_yes_only.GetComponent<Image> ().color = this.clr_normal;
 						this.button_yes.GetComponent<Image> ().color = this.clr_normal;
@@ -371,19 +347,16 @@ public class popup : MonoBehaviour
 	/// </summary>
 	private void PopupShown ()
 	{
-		bool flag = this.popupButtons == popup.enumPopupButtons.Yes;
-		if (flag)
+		if (this.popupButtons == popup.enumPopupButtons.Yes)
 		{
-			bool flag2 = globals.GL_INPUT == 0;
-			if (flag2)
+			if (globals.GL_INPUT == 0)
 			{
 				this.SetButton (1);
 			}
 		}
 		else
 		{
-			bool flag3 = this.popupButtons == popup.enumPopupButtons.Yes_No && globals.GL_INPUT == 0;
-			if (flag3)
+			if (this.popupButtons == popup.enumPopupButtons.Yes_No && globals.GL_INPUT == 0)
 			{
 				this.SetButton (2);
 			}
@@ -397,11 +370,9 @@ public class popup : MonoBehaviour
 	/// </summary>
 	public void Touch_ClickOk ()
 	{
-		bool flag = !this.movingnow;
-		if (flag)
+		if (!this.movingnow)
 		{
-			bool flag2 = globals.is_android_tv == 1;
-			if (flag2)
+			if (globals.is_android_tv == 1)
 			{
 				this.SetButton (2);
 				this.ClickOk ();
@@ -421,22 +392,19 @@ public class popup : MonoBehaviour
 	public void ClickOk ()
 	{
 		this.movingnow = true;
-		bool flag = this.popupButtons == popup.enumPopupButtons.Yes;
-		if (flag)
+		if (this.popupButtons == popup.enumPopupButtons.Yes)
 		{
 			this.button_yes_only.GetComponent<Image> ().color = this.clr_pressed;
 		}
 		else
 		{
-			bool flag2 = this.popupButtons == popup.enumPopupButtons.Yes_No;
-			if (flag2)
+			if (this.popupButtons == popup.enumPopupButtons.Yes_No)
 			{
 				this.button_yes.GetComponent<Image> ().color = this.clr_pressed;
 				this.button_no.GetComponent<Image> ().color = this.clr_normal;
 			}
 		}
-		bool flag3 = globals.sound_mute == 0;
-		if (flag3)
+		if (globals.sound_mute == 0)
 		{
 			this.sound_ok.Play ();
 		}
@@ -445,22 +413,19 @@ public class popup : MonoBehaviour
 
 	private void ClickOk2 ()
 	{
-		bool flag = this.popupButtons == popup.enumPopupButtons.Yes;
-		if (flag)
+		if (this.popupButtons == popup.enumPopupButtons.Yes)
 		{
 			this.button_yes_only.GetComponent<Image> ().color = this.clr_normal;
 		}
 		else
 		{
-			bool flag2 = this.popupButtons == popup.enumPopupButtons.Yes_No;
-			if (flag2)
+			if (this.popupButtons == popup.enumPopupButtons.Yes_No)
 			{
 				this.button_yes.GetComponent<Image> ().color = this.clr_normal;
 				this.button_no.GetComponent<Image> ().color = this.clr_normal;
 			}
 		}
-		bool flag3 = globals.sound_mute == 0;
-		if (flag3)
+		if (globals.sound_mute == 0)
 		{
 			this.sound_slide.Play ();
 		}
@@ -485,25 +450,20 @@ public class popup : MonoBehaviour
 	/// </summary>
 	public void Touch_ClickBack ()
 	{
-		bool flag = !this.movingnow;
-		if (flag)
+		if (!this.movingnow)
 		{
-			bool flag2 = globals.is_android_tv == 1;
-			if (flag2)
+			if (globals.is_android_tv == 1)
 			{
-				bool flag3 = this.popupButtons == popup.enumPopupButtons.Yes;
-				if (flag3)
+				if (this.popupButtons == popup.enumPopupButtons.Yes)
 				{
-					bool flag4 = globals.GL_INPUT == 0;
-					if (flag4)
+					if (globals.GL_INPUT == 0)
 					{
 						this.SetButton (1);
 					}
 				}
 				else
 				{
-					bool flag5 = this.popupButtons == popup.enumPopupButtons.Yes_No && globals.GL_INPUT == 0;
-					if (flag5)
+					if (this.popupButtons == popup.enumPopupButtons.Yes_No && globals.GL_INPUT == 0)
 					{
 						this.SetButton (2);
 					}
@@ -521,22 +481,19 @@ public class popup : MonoBehaviour
 	public void ClickBack ()
 	{
 		this.movingnow = true;
-		bool flag = this.popupButtons == popup.enumPopupButtons.Yes;
-		if (flag)
+		if (this.popupButtons == popup.enumPopupButtons.Yes)
 		{
 			this.button_yes_only.GetComponent<Image> ().color = this.clr_pressed;
 		}
 		else
 		{
-			bool flag2 = this.popupButtons == popup.enumPopupButtons.Yes_No;
-			if (flag2)
+			if (this.popupButtons == popup.enumPopupButtons.Yes_No)
 			{
 				this.button_yes.GetComponent<Image> ().color = this.clr_normal;
 				this.button_no.GetComponent<Image> ().color = this.clr_pressed;
 			}
 		}
-		bool flag3 = globals.sound_mute == 0;
-		if (flag3)
+		if (globals.sound_mute == 0)
 		{
 			this.sound_ok.Play ();
 		}
@@ -545,22 +502,19 @@ public class popup : MonoBehaviour
 
 	private void ClickBack2 ()
 	{
-		bool flag = this.popupButtons == popup.enumPopupButtons.Yes;
-		if (flag)
+		if (this.popupButtons == popup.enumPopupButtons.Yes)
 		{
 			this.button_yes_only.GetComponent<Image> ().color = this.clr_normal;
 		}
 		else
 		{
-			bool flag2 = this.popupButtons == popup.enumPopupButtons.Yes_No;
-			if (flag2)
+			if (this.popupButtons == popup.enumPopupButtons.Yes_No)
 			{
 				this.button_yes.GetComponent<Image> ().color = this.clr_normal;
 				this.button_no.GetComponent<Image> ().color = this.clr_normal;
 			}
 		}
-		bool flag3 = globals.sound_mute == 0;
-		if (flag3)
+		if (globals.sound_mute == 0)
 		{
 			this.sound_slide.Play ();
 		}
@@ -587,16 +541,14 @@ public class popup : MonoBehaviour
 	{
 		this.movingnow = false;
 		globals.dialogue_open = 0;
-		string text = this.popupname;
-		if (text != null)
+		if (this.popupname != null)
 		{
-            switch (text)
+            switch (this.popupname)
             {
                 case "escape_key0":
                     globals.joystickno = this.joystickno;
                     GameObject gameObject = GameObject.Find("Game");
-                    bool flag = gameObject != null;
-                    if (flag)
+                    if (gameObject != null)
                     {
                         gameObject.GetComponent<app_0_main>().PressEscapeKeyCancel();
                     }
@@ -604,8 +556,7 @@ public class popup : MonoBehaviour
                 case "escape_key":
                     globals.joystickno = this.joystickno;
                     GameObject gameObject2 = GameObject.Find("Game");
-                    bool flag2 = gameObject2 != null;
-                    if (flag2)
+                    if (gameObject2 != null)
                     {
                         gameObject2.GetComponent<app_1_tests>().PressEscapeKeyCancel();
                     }
@@ -613,8 +564,7 @@ public class popup : MonoBehaviour
                 case "escape_key2":
                     globals.joystickno = this.joystickno;
                     GameObject gameObject3 = GameObject.Find("testing_card");
-                    bool flag3 = gameObject3 != null;
-                    if (flag3)
+                    if (gameObject3 != null)
                     {
                         gameObject3.GetComponent<app_2_testing>().PressEscapeKeyCancel();
                     }
@@ -649,24 +599,21 @@ public class popup : MonoBehaviour
                     break;
                 case "already_done":
                     GameObject gameObject4 = GameObject.Find("Game");
-                    bool flag4 = gameObject4 != null;
-                    if (flag4)
+                    if (gameObject4 != null)
                     {
                         gameObject4.GetComponent<app_1_tests>().AlreadyDoneCancel();
                     }
                     break;
                 case "tests_exit":
                     GameObject gameObject5 = GameObject.Find("testing_card");
-                    bool flag5 = gameObject5 != null;
-                    if (flag5)
+                    if (gameObject5 != null)
                     {
                         gameObject5.GetComponent<app_2_testing>().ClickExitChooseCancel();
                     }
                     break;
                 case "tests_next":
                     GameObject gameObject6 = GameObject.Find("testing_card");
-                    bool flag6 = gameObject6 != null;
-                    if (flag6)
+                    if (gameObject6 != null)
                     {
                         gameObject6.GetComponent<app_2_testing>().ClickNextCancel();
                     }
@@ -692,31 +639,27 @@ public class popup : MonoBehaviour
 	{
 		this.movingnow = false;
 		globals.dialogue_open = 0;
-		string text = this.popupname;
-		if (text != null)
+		if (this.popupname != null)
 		{
-            switch (text)
+            switch (this.popupname)
             {
                 case "escape_key0":
                     GameObject gameObject = GameObject.Find("Game");
-                    bool flag = gameObject != null;
-                    if (flag)
+                    if (gameObject != null)
                     {
                         gameObject.GetComponent<app_0_main>().PressEscapeKeyGo();
                     }
                     break;
                 case "escape_key":
                     GameObject gameObject2 = GameObject.Find("Game");
-                    bool flag2 = gameObject2 != null;
-                    if (flag2)
+                    if (gameObject2 != null)
                     {
                         gameObject2.GetComponent<app_1_tests>().PressEscapeKeyGo();
                     }
                     break;
                 case "escape_key2":
                     GameObject gameObject3 = GameObject.Find("testing_card");
-                    bool flag3 = gameObject3 != null;
-                    if (flag3)
+                    if (gameObject3 != null)
                     {
                         gameObject3.GetComponent<app_2_testing>().PressEscapeKeyGo();
                     }
@@ -730,8 +673,7 @@ public class popup : MonoBehaviour
                     break;
                 case "warez":
                     GameObject gameObject5 = GameObject.Find("Logo");
-                    bool flag4 = gameObject5 != null;
-                    if (flag4)
+                    if (gameObject5 != null)
                     {
                         gameObject5.GetComponent<companies>().CheckWarez();
                     }
@@ -743,12 +685,10 @@ public class popup : MonoBehaviour
                 // there.
                 case "ads":
                     string name = SceneManager.GetActiveScene().name;
-                    bool flag5 = name == "companies";
-                    if (flag5)
+                    if (name == "companies")
                     {
                         GameObject gameObject6 = GameObject.Find("Logo");
-                        bool flag6 = gameObject6 != null;
-                        if (flag6)
+                        if (gameObject6 != null)
                         {
                             gameObject6.GetComponent<companies>().Check_Ads_Gdpr();
                         }
@@ -756,16 +696,14 @@ public class popup : MonoBehaviour
                     break;
                 case "already_done":
                     GameObject gameObject7 = GameObject.Find("Game");
-                    bool flag7 = gameObject7 != null;
-                    if (flag7)
+                    if (gameObject7 != null)
                     {
                         gameObject7.GetComponent<app_1_tests>().AlreadyDoneGontinue();
                     }
                     break;
                 case "tests_exit":
                     GameObject gameObject8 = GameObject.Find("testing_card");
-                    bool flag8 = gameObject8 != null;
-                    if (flag8)
+                    if (gameObject8 != null)
                     {
                         gameObject8.GetComponent<app_2_testing>().ClickExitChooseLeave();
                     }
@@ -782,54 +720,45 @@ public class popup : MonoBehaviour
 	/// </summary>
 	private void myTouchJoystick (int direction)
 	{
-		bool flag = true;
-		bool flag2 = globals.GL_INPUT != 0;
-		if (flag2)
+		bool act = true;
+		if (globals.GL_INPUT != 0)
 		{
-			bool flag3 = direction == 10;
-			if (flag3)
+			if (direction == 10)
 			{
-				flag = false;
+				act = false;
 			}
 			else
 			{
-				bool flag4 = direction == 11;
-				if (flag4)
+				if (direction == 11)
 				{
 					this.Touch_ClickBack ();
-					flag = false;
+					act = false;
 				}
 				else
 				{
 					this.Activated_Joystick ();
-					flag = false;
+					act = false;
 				}
 			}
 		}
-		bool flag5 = flag;
-		if (flag5)
+		if (act)
 		{
-			bool flag6 = this.popupButtons == popup.enumPopupButtons.Yes;
-			if (flag6)
+			if (this.popupButtons == popup.enumPopupButtons.Yes)
 			{
-				bool flag7 = globals.joystickno == 1;
-				if (flag7)
+				if (globals.joystickno == 1)
 				{
 					// The Yes-only layout has a single button, so all four directions are ignored.
 					// Both confirm and back close the popup through ClickBack, so the
 					// ClickBackLeave handlers run, not the ClickOkLeave ones.
-					bool flag8 = direction == 1 || direction == 2 || direction == 3 || direction == 4;
-					if (!flag8)
+					if (!(direction == 1 || direction == 2 || direction == 3 || direction == 4))
 					{
-						bool flag9 = direction == 10;
-						if (flag9)
+						if (direction == 10)
 						{
 							this.ClickBack ();
 						}
 						else
 						{
-							bool flag10 = direction == 11;
-							if (flag10)
+							if (direction == 11)
 							{
 								this.ClickBack ();
 							}
@@ -839,36 +768,29 @@ public class popup : MonoBehaviour
 			}
 			else
 			{
-				bool flag11 = this.popupButtons == popup.enumPopupButtons.Yes_No;
-				if (flag11)
+				if (this.popupButtons == popup.enumPopupButtons.Yes_No)
 				{
-					bool flag12 = globals.joystickno == 2;
-					if (flag12)
+					if (globals.joystickno == 2)
 					{
 						// On Yes, up and down do nothing and left moves to No. Right is already at
 						// Yes, so it does nothing.
-						bool flag13 = direction == 1 || direction == 2;
-						if (!flag13)
+						if (!(direction == 1 || direction == 2))
 						{
-							bool flag14 = direction == 3;
-							if (flag14)
+							if (direction == 3)
 							{
 								this.SetButton (3);
 							}
 							else
 							{
-								bool flag15 = direction == 4;
-								if (!flag15)
+								if (direction != 4)
 								{
-									bool flag16 = direction == 10;
-									if (flag16)
+									if (direction == 10)
 									{
 										this.ClickOk ();
 									}
 									else
 									{
-										bool flag17 = direction == 11;
-										if (flag17)
+										if (direction == 11)
 										{
 											this.ClickBack ();
 										}
@@ -879,30 +801,25 @@ public class popup : MonoBehaviour
 					}
 					else
 					{
-						bool flag18 = globals.joystickno == 3;
-						if (flag18)
+						if (globals.joystickno == 3)
 						{
 							// On No, right moves back to Yes. Confirm here counts as back, so
 							// pressing confirm on No declines.
-							bool flag19 = direction == 1 || direction == 2 || direction == 3;
-							if (!flag19)
+							if (!(direction == 1 || direction == 2 || direction == 3))
 							{
-								bool flag20 = direction == 4;
-								if (flag20)
+								if (direction == 4)
 								{
 									this.SetButton (2);
 								}
 								else
 								{
-									bool flag21 = direction == 10;
-									if (flag21)
+									if (direction == 10)
 									{
 										this.ClickBack ();
 									}
 									else
 									{
-										bool flag22 = direction == 11;
-										if (flag22)
+										if (direction == 11)
 										{
 											this.ClickBack ();
 										}
@@ -923,43 +840,37 @@ public class popup : MonoBehaviour
 	/// </summary>
 	private void Update ()
 	{
-		bool flag = globals.dialogue_open > 0 && !this.movingnow;
-		if (flag)
+		if (globals.dialogue_open > 0 && !this.movingnow)
 		{
 			float realtimeSinceStartup = Time.realtimeSinceStartup;
-			bool flag2 = realtimeSinceStartup > this.waituntil;
-			if (flag2)
+			if (realtimeSinceStartup > this.waituntil)
 			{
 				float axis = Input.GetAxis ("Vertical");
 				float axis2 = Input.GetAxis ("Horizontal");
 				// Only one direction is taken per frame, in the order up, down, right, left, and
 				// ±0.1 is the deadzone. Key presses are not throttled.
-				bool flag3 = axis > 0.1f;
-				if (flag3)
+				if (axis > 0.1f)
 				{
 					this.myTouchJoystick (1);
 					this.waituntil = realtimeSinceStartup + this.AXIS_FREEZE_DELAY;
 				}
 				else
 				{
-					bool flag4 = axis < -0.1f;
-					if (flag4)
+					if (axis < -0.1f)
 					{
 						this.myTouchJoystick (2);
 						this.waituntil = realtimeSinceStartup + this.AXIS_FREEZE_DELAY;
 					}
 					else
 					{
-						bool flag5 = axis2 > 0.1f;
-						if (flag5)
+						if (axis2 > 0.1f)
 						{
 							this.myTouchJoystick (4);
 							this.waituntil = realtimeSinceStartup + this.AXIS_FREEZE_DELAY;
 						}
 						else
 						{
-							bool flag6 = axis2 < -0.1f;
-							if (flag6)
+							if (axis2 < -0.1f)
 							{
 								this.myTouchJoystick (3);
 								this.waituntil = realtimeSinceStartup + this.AXIS_FREEZE_DELAY;
@@ -968,15 +879,13 @@ public class popup : MonoBehaviour
 					}
 				}
 			}
-			bool flag7 = Input.GetKeyDown (KeyCode.Return) || Input.GetKeyDown (KeyCode.JoystickButton0);
-			if (flag7)
+			if (Input.GetKeyDown (KeyCode.Return) || Input.GetKeyDown (KeyCode.JoystickButton0))
 			{
 				this.myTouchJoystick (10);
 			}
 			else
 			{
-				bool flag8 = Input.GetKeyDown (KeyCode.Escape);
-				if (flag8)
+				if (Input.GetKeyDown (KeyCode.Escape))
 				{
 					this.myTouchJoystick (11);
 				}
