@@ -570,7 +570,7 @@ public class app_0_main : MonoBehaviour {
 
 
     public void ShowPopup(){
-        GameObject newpopup = Instantiate(Prefab_Popup) as GameObject;
+        GameObject newpopup = Instantiate(Prefab_Popup);
         newpopup.transform.SetParent(Canvas.transform, false);
         newpopup.GetComponent<popup>().popupButtons = popup.enumPopupButtons.Yes;
         newpopup.GetComponent<popup>().code = "200|0";
@@ -579,7 +579,7 @@ public class app_0_main : MonoBehaviour {
     }
 
     public void ShowFindDate(){
-        GameObject newpopup = Instantiate(Prefab_FindDate) as GameObject;
+        GameObject newpopup = Instantiate(Prefab_FindDate);
         newpopup.transform.SetParent(Canvas.transform, false);
         newpopup.GetComponent<finddate>().dateid = "test";
         newpopup.SetActive(true);
@@ -1816,7 +1816,7 @@ public class app_0_main : MonoBehaviour {
             sound_ok.Play();
         }
         movingnow = true;
-        GameObject newpopup = Instantiate(Prefab_Popup) as GameObject;
+        GameObject newpopup = Instantiate(Prefab_Popup);
         newpopup.transform.SetParent(Canvas.transform, false);
         newpopup.GetComponent<popup>().popupButtons = popup.enumPopupButtons.Yes_No;
         newpopup.GetComponent<popup>().code = "200|0";

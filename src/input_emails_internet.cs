@@ -271,7 +271,7 @@ public class input_emails_internet : MonoBehaviour
                         // -------------------------------------
                         // opens input email
                         // -------------------------------------
-                        prefab_created_input = Instantiate(Prefab_Input_Emails) as GameObject;
+                        prefab_created_input = Instantiate(Prefab_Input_Emails);
                         prefab_created_input.transform.SetParent(Canvas.transform, false);
 
                         input_emails p = prefab_created_input.GetComponent<input_emails>();

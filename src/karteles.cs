@@ -793,7 +793,7 @@ public class karteles : MonoBehaviour {
         if (newname.Length < 3) {
             input_name.text = remember_name;
             globals.joystickno = (int)enumJoystick.Right;
-            GameObject go5 = Instantiate(Prefab_Popup) as GameObject;
+            GameObject go5 = Instantiate(Prefab_Popup);
             go5.transform.SetParent(Canvas.transform, false);
             go5.GetComponent<popup>().popupButtons = popup.enumPopupButtons.Yes;
             go5.GetComponent<popup>().code = "204|8";
@@ -829,7 +829,7 @@ public class karteles : MonoBehaviour {
         if (newname.Length < 3) {
             input_surname.text = GetRemember_surname();
             globals.joystickno = (int)enumJoystick.Right;
-            GameObject go5 = Instantiate(Prefab_Popup) as GameObject;
+            GameObject go5 = Instantiate(Prefab_Popup);
             go5.transform.SetParent(Canvas.transform, false);
             go5.GetComponent<popup>().popupButtons = popup.enumPopupButtons.Yes;
             go5.GetComponent<popup>().code = "204|14";
@@ -968,7 +968,7 @@ public class karteles : MonoBehaviour {
     /// The dateid "karteles" tells the picker which caller it is writing back to.
     /// </summary>
     public void ClickBirthDate() {
-        GameObject go6 = Instantiate(Prefab_FindDate) as GameObject;
+        GameObject go6 = Instantiate(Prefab_FindDate);
         go6.transform.SetParent(Canvas.transform, false);
         go6.GetComponent<finddate>().dateid = "karteles";
         go6.SetActive(true);
@@ -1475,7 +1475,7 @@ public class karteles : MonoBehaviour {
             }
             globals.keyboard_input_string = input_surname.text;
             remember_surname = input_surname.text;
-            GameObject go6 = Instantiate(Prefab_Keyboard) as GameObject;
+            GameObject go6 = Instantiate(Prefab_Keyboard);
             go6.transform.SetParent(Canvas.transform, false);
             go6.GetComponent<keyboard>().keyboardSide = keyboard.enumKeyboardSide.Left;
             go6.GetComponent<keyboard>().Set_Canvas(Canvas);
@@ -1520,7 +1520,7 @@ public class karteles : MonoBehaviour {
             }
             globals.keyboard_input_string = input_name.text;
             remember_name = input_name.text;
-            GameObject go6 = Instantiate(Prefab_Keyboard) as GameObject;
+            GameObject go6 = Instantiate(Prefab_Keyboard);
             go6.transform.SetParent(Canvas.transform, false);
             go6.GetComponent<keyboard>().keyboardSide = keyboard.enumKeyboardSide.Left;
             go6.GetComponent<keyboard>().Set_Canvas(Canvas);
