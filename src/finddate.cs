@@ -581,8 +581,8 @@ public class finddate : MonoBehaviour {
 		}
 		else if ( dateid == "karteles" )
 		{
-			globals.dialogue_open = 10;
-			globals.joystickno = 3;
+			globals.dialogue_open = (int)enumDialogue.karteles;
+			globals.joystickno = (int)enumJoystick.TheDates;
 			GameObject karteles = GameObject.Find ("Karteles");	
 			if( karteles != null)
 			{

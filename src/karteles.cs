@@ -1542,9 +1542,9 @@ public class karteles : MonoBehaviour {
     void myTouchJoystick(int direction) {
         bool back_to_main = true;
         if (globals.GL_INPUT != (int)enumInput.joystick) {
-            if (direction == 10) {
+            if (direction == (int)enumMove.press) {
                 back_to_main = false;
-            } else if (direction == 11) {
+            } else if (direction == (int)enumMove.escape) {
                 if (inputting > 0) {
                     back_to_main = false;
                 }

@@ -1462,11 +1462,11 @@ public class keyboard : MonoBehaviour
 			switch (selected_input_field.name) 
 			{
 				case "input_name":
-					globals.dialogue_open = 10;
+					globals.dialogue_open = (int)enumDialogue.karteles;
 					break;
 					
 				case "input_surname":
-					globals.dialogue_open = 10;
+					globals.dialogue_open = (int)enumDialogue.karteles;
 					break;
 					
 				case "input_email":

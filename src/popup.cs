@@ -570,12 +570,12 @@ public class popup : MonoBehaviour
                     }
                     break;
                 case "karteles_name":
-                    globals.joystickno = 5;
-                    globals.dialogue_open = 10;
+                    globals.joystickno = (int)enumJoystick.Name;
+                    globals.dialogue_open = (int)enumDialogue.karteles;
                     break;
                 case "karteles_surname":
-                    globals.joystickno = 4;
-                    globals.dialogue_open = 10;
+                    globals.joystickno = (int)enumJoystick.Surname;
+                    globals.dialogue_open = (int)enumDialogue.karteles;
                     break;
                 case "input_text":
                     globals.joystickno = this.joystickno;
