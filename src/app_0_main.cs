@@ -1830,8 +1830,15 @@ public class app_0_main : MonoBehaviour {
         Application.Quit();
         movingnow = false;
     }
+    /// <summary>
+    /// A popup answered with the keys hands back mode 0 with nothing lit when it was opened by mouse
+    /// or touch, so the default button is lit as the menu's own switch to the keys does.
+    /// </summary>
     public void PressEscapeKeyCancel(){
         movingnow = false;
+        if (globals.GL_INPUT == 0 && globals.joystickno == 0) {
+            SelectChoiceNow();
+        }
     }
 
     private void PlayNeonLightOff(){

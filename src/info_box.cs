@@ -194,6 +194,13 @@ public class info_box : MonoBehaviour
 		dialogue_open = 0;
 		joystickno = 0;
 		movingnow = false;
+		// Closed with the keys after a touch or mouse opened it, the chooser gets mode 0 with nothing
+		// lit back, so it lights its first choice as its own switch to the keys does.
+		if (globals.GL_INPUT == 0 && globals.joystickno == 0 && globals.dialogue_open == 0) {
+			app_1_tests chooser = GameObject.Find("Game").GetComponent<app_1_tests>();
+			chooser.ShowFirstMenu();
+			chooser.Event_ShowJoystickTrails();
+		}
 
 		this.gameObject.SetActive(false);
 	}

@@ -38,6 +38,15 @@ namespace PalmReading.Tests
         }
 
         [Fact]
+        public void AQuitPopupOpenedByMouseAndCancelledByKeysLeavesTheMenuToTheKeys()
+        {
+            using var h = new Harness("start");
+            h.Do("wait 2", "key Escape", "wait 1", "axis Horizontal -1", "wait 0.5", "axis Horizontal -1", "wait 0.5", "key Return", "wait 1");
+            Assert.Equal(0, globals.GL_INPUT);
+            Assert.NotEqual(0, globals.joystickno);
+        }
+
+        [Fact]
         public void PlayerCountOpensTheTestsForThatManyPlayers()
         {
             using var h = new Harness("start");

@@ -70,6 +70,15 @@ namespace PalmReading.Tests
         }
 
         [Fact]
+        public void AnInfoBoxOpenedByTouchAndClosedByKeysLeavesTheChooserToTheKeys()
+        {
+            using var h = new Harness("start");
+            h.Do("wait 2", "tap app_0_main.Touch_ClickPalmFingers", "wait 3", "tap app_1_tests.Touch_ClickInfoButton 12", "wait 2", "axis Horizontal 1", "wait 0.5", "key Return", "wait 2");
+            Assert.Equal(0, globals.GL_INPUT);
+            Assert.NotEqual(0, globals.joystickno);
+        }
+
+        [Fact]
         public void TheChooserMarksADoneTestAndAsksBeforeRedoingIt()
         {
             using var h = new Harness("start");
