@@ -153,7 +153,7 @@ public class input_emails_internet : MonoBehaviour
         globals.dialogue_open = dialogue_open;
 
         // The loading panel is queued before the request starts. Update shows it on a later frame,
-        // while the request is already under way.
+        // while the request is already under way; the reply waits for it.
         sync = "appear_loading";
         SendEmail();
     }
@@ -629,6 +629,12 @@ public class input_emails_internet : MonoBehaviour
     IEnumerator SendEmail_waitForRequest(WWW www)
     {
         yield return www;
+        // A reply that comes before Update has started the queued slide-in waits for it, so the
+        // panel slides in before it shows the result.
+        while (sync == "appear_loading")
+        {
+            yield return null;
+        }
 
         // check for errors
         bool servererror = false;

@@ -33,6 +33,19 @@ namespace PalmReading.Tests
         }
 
         [Fact]
+        public void TheSentMarkShowsOnThePanelThatHasSlidIn()
+        {
+            using var h = new Harness("start");
+            h.FinishTest7().OpenEnvelope();
+            var panel = UnityEngine.GameObject.Find("input_emails_internet").GetComponent<input_emails_internet>();
+            panel.GotoY = 120f;
+            h.Do("type input_email someone@mail.example", "wait 2", "tap input_emails.Touch_ClickEmail 1");
+            for (int i = 0; i < 30 && !(panel.interok.activeSelf && !panel.inter1.activeSelf); i++) h.Do("wait 0.1");
+            Assert.True(panel.interok.activeSelf);
+            Assert.Equal((120f, 1f), (panel.inter_rct.anchoredPosition.y, panel.int_all_cvg.alpha));
+        }
+
+        [Fact]
         public void WithoutNetworkTheEnvelopeDoesNotOpen()
         {
             using var h = new Harness("start", offline: true);
