@@ -469,6 +469,10 @@ public class outcome : MonoBehaviour {
 			text7.SetActive (false);
 			text8.SetActive (false);
 			text9.SetActive (false);
+			
+			extra1.SetActive (false);
+			extra2.SetActive (false);
+			extra3.SetActive (false);
 
 			
 			
@@ -654,6 +658,10 @@ public class outcome : MonoBehaviour {
 			text7.SetActive (false);
 			text8.SetActive (false);
 			text9.SetActive (false);
+			
+			extra1.SetActive (false);
+			extra2.SetActive (false);
+			extra3.SetActive (false);
 			
 			
 			// Player n reads the name from multiplayer(n-1)_name but the gender from

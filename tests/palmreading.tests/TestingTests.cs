@@ -97,6 +97,18 @@ namespace PalmReading.Tests
         }
 
         [Fact]
+        public void AnotherTestOnTheSameCardShowsOnlyItsOwnMarker()
+        {
+            using var h = new Harness("start");
+            globals.demo_subscribed = 1;
+            h.Do("wait 2", "tap app_0_main.Touch_ClickPalmExtras", "wait 4", "tap app_1_tests.Touch_ClickTextButton 1", "wait 6");
+            h.Answer(1, 1, 1, 1, 1, 1).Do("tap outcome.Touch_ClickMoreTests", "wait 4", "tap app_1_tests.Touch_ClickTextButton 2", "wait 6");
+            h.Answer(1, 1, 1);
+            var card = UnityEngine.GameObject.Find("Coutcome").GetComponent<outcome>();
+            Assert.Equal((false, true), (card.extra1.activeSelf, card.extra2.activeSelf));
+        }
+
+        [Fact]
         public void TheThumbReadingIsExportedUnderItsOwnTitle()
         {
             using var h = new Harness("start");
